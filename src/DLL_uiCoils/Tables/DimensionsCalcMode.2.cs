@@ -1,0 +1,2 @@
+namespace DLL_uiCoils.Tables {
+}
