@@ -134,4 +134,15 @@ namespace C8DLL_Renrotra {
         [return: MarshalAs(UnmanagedType.Struct)]
         object GetWarning([In()] short iWarning);
     }
+
+    /// <summary>
+    /// The coclass interface of C8DLLPublic: the engine object as its callers hold it.
+    /// </summary>
+    [ComImport(), 
+     GuidAttribute("1B7DE408-5B9D-46FF-A7DD-22E570AC9027"), 
+     CoClassAttribute(typeof(object)), 
+     TypeIdentifierAttribute(), 
+    ]
+    public interface C8DLLPublic : _C8DLLPublic {
+    }
 }

@@ -10,7 +10,6 @@ using Microsoft.VisualBasic.Compatibility.VB6;
 using C8DLL_Renrotra;
 using System.IO;
 using System.Runtime.CompilerServices;
-using Interop.Scripting;
 using App;
 using Resources;
 
@@ -537,7 +536,7 @@ namespace DLL_uiCoils
             string tempTubes = pInputArray[8];
             LookupTables.DetailRow tempDetail = LookupTables.DetailRows.SingleOrDefault(h => h.Description == tempModelCode);
             int tempCircuits = 0;
-            if (tempDetail != null && tempDetail.Margin != null)
+            if (tempDetail.Description != null && tempDetail.Margin != null)
             {
                 string tempPrefix = Strings.Left(tempTubes, 2);
                 if (tempPrefix == null)
@@ -998,7 +997,7 @@ namespace DLL_uiCoils
                     string tempTubes = tempVariant[8];
                     LookupTables.DetailRow tempDetail = LookupTables.DetailRows.SingleOrDefault(h => h.Description == tempModelCode);
                     int tempCircuits = 0;
-                    if (tempDetail != null && tempDetail.Margin != null)
+                    if (tempDetail.Description != null && tempDetail.Margin != null)
                     {
                         string tempPrefix = Strings.Left(tempTubes, 2);
                         if (tempPrefix == null)
@@ -1111,7 +1110,7 @@ namespace DLL_uiCoils
         public string C8DLL_ObtenAviso(short pContador)
         {
             string C8DLL_ObtenAvisoReturn = null;
-            C8DLL_ObtenAvisoReturn = C8DLLObject.GetWarning(pContador);
+            C8DLL_ObtenAvisoReturn = Conversions.ToString(C8DLLObject.GetWarning(pContador));
             return C8DLL_ObtenAvisoReturn;
         }
 

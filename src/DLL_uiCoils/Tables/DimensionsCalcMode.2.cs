@@ -1,2 +1,0 @@
-namespace DLL_uiCoils.Tables {
-}
