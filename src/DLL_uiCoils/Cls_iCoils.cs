@@ -19,7 +19,7 @@ namespace DLL_uiCoils
     public class Cls_iCoils
     {
         private const bool lmListFileModeOn = false;
-        private C8DLLPublic C8DLLObject = (C8DLLPublic)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(ResourceStrings.GetString3())));
+        private C8DLLPublic C8DLLObject = (C8DLLPublic)Interaction.CreateObject("C8DLL_Renrotra.C8DLLPublic");
         private CultureInfo cEnglishCultureInfo = new CultureInfo(ResourceStrings.GetString4());
         private CultureInfo cCultureUS = new CultureInfo(ResourceStrings.GetString5());
 
