@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using App;
 using DLL_uiCoils;
@@ -33,24 +34,42 @@ namespace DLL_uiCoils.Example
             Console.WriteLine("Materials (" + coils.C8DLL_ListaMateriales(ref list) + "): " + string.Join(", ", list));
             Console.WriteLine("Manifolds (" + coils.C8DLL_ListaColectores(ref list) + "): " + string.Join(", ", list));
 
-            // A heating coil in mode V, with geometry and fin from the library's own tables.
+            // A heating coil in mode V, with geometry, fin, tube thickness and manifolds from the
+            // library's own tables.
             LookupTables.LoadDetails();
             LookupTables.LoadExtended();
             LookupTables.LoadCodes();
+            LookupTables.LoadSummaries();
+            LookupTables.LoadItems();
+            LookupTables.LoadUnits();
+            LookupTables.LoadFrames();
             LookupTables.DetailRow geometry = LookupTables.DetailRows[1];
             string[] fin = LookupTables.CodeEntries[1].Factor.Split(new[] { ResourceStrings.GetString27() }, 2, StringSplitOptions.None);
+            string frame = LookupTables.FrameRows.First(row => row.Kind == geometry.Extra).Code;
+            string unit = LookupTables.UnitRows.First(row => row.Description == ResourceStrings.GetString62()).Code;
             string[] input = new string[62];
-            input[1] = "1";
+            for (int slot = 1; slot <= 30; slot++)
+            {
+                input[slot] = "1";
+            }
             input[2] = geometry.Description;
-            input[5] = fin[0];
+            input[4] = LookupTables.ItemRows.First(row => row.Description == geometry.Margin && row.Kind == unit && row.Unit == frame).Factor;
+            input[5] = LookupTables.SummaryRows.First(row => row.Description != null && row.Description.ToUpperInvariant() == fin[0]).Description;
             input[6] = fin[1];
-            input[7] = "500";
-            input[8] = "1000";
+            input[7] = "1000";
+            input[8] = "500";
+            input[9] = "2.1";
             input[10] = "4";
+            input[11] = "2";
             input[12] = "0";
             input[13] = LookupTables.ExtendedRows[2].Description;
             input[14] = LookupTables.ExtendedRows[3].Description;
+            input[16] = "20";
+            input[19] = "30";
+            input[20] = "3600";
             input[28] = ResourceStrings.GetString9();
+            input[37] = ResourceStrings.GetString45();
+            input[38] = "1";
             string[] result = new string[40];
             string error = null;
             string[] record = (string[])input.Clone();
@@ -79,6 +98,12 @@ namespace DLL_uiCoils.Example
             Console.WriteLine("Dimensions from the input: " + string.Join(" ", dims, 1, 5));
 
             Console.WriteLine("Coolant flow for 10 kW, 70/50 °C, 20 % glycol: " + FlowDataCalc.CalcFlow(10000, 70, 50, 20) + " l/h");
+            // The cartridge job: the external coil program rates the record, then the coil is priced.
+            record = (string[])input.Clone();
+            string[] job = new string[301];
+            string[] options = new string[1];
+            Console.WriteLine("StarJob: " + coils.StarJob(ref record, ref job, ref options) + ", capacity " + job[1] + " W, quote " + job[207] + " / " + job[208] + " / " + job[209]);
+
             Console.WriteLine("Release: " + coils.C8DLL_CierraDLL());
             return 0;
         }

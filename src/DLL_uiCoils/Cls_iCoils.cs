@@ -139,6 +139,7 @@ namespace DLL_uiCoils
                 }
                 else
                 {
+                    OutputConfig.PageTitles = new string[OutputConfig.StepCode + 1];
                     OutputConfig.PageTitles[1] = LookupTables.DefaultLabel;
                     if (LookupTables.CopyRecords(ref pResult, ref OutputConfig.StepCode, ref OutputConfig.PageTitles))
                     {
