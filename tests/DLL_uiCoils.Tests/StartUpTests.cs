@@ -13,7 +13,6 @@ namespace DLL_uiCoils.Tests
             Cls_iCoils coils = Installation.Started();
             Assert.True(coils.C8DLL_InitializacionHecha());
 
-            Installation.Install(Installation.DatabaseFolder);
             string error = null;
             Cls_iCoils other = new Cls_iCoils();
             Assert.True(other.C8DLL_Inicializa_iDLL(Path.GetTempPath(), ref error));
