@@ -676,9 +676,6 @@ namespace App
 			price = price / band;
 			ratio = band;
 			bool valid = !(cost < 0d | price < 0d);
-			// The band-adjusted price is discarded and 0 is always returned through price; callers
-			// get only ratio, cost and the validity flag.
-			price = 0d;
 			return valid;
 		}
 		#endregion

@@ -53,22 +53,22 @@ namespace App
                 // The type in slot 2 sets the allowed range for slot 7, for example 160 to 2300
                 // for the first group. An unmatched type leaves high at 0, which skips the range
                 // check.
-                if (text == Resources.ResourceStrings.GetString102() || text == Resources.ResourceStrings.GetString103() || text == Resources.ResourceStrings.GetString104() || text == Resources.ResourceStrings.GetString105())
+                if (text == Resources.ResourceStrings.GetString63() || text == Resources.ResourceStrings.GetString64() || text == Resources.ResourceStrings.GetString65() || text == Resources.ResourceStrings.GetString66())
                 {
                     low = 160.0;
                     high = 2300.0;
                 }
-                else if (text == Resources.ResourceStrings.GetString106() || text == Resources.ResourceStrings.GetString107())
+                else if (text == Resources.ResourceStrings.GetString67() || text == Resources.ResourceStrings.GetString68())
                 {
                     low = 160.0;
                     high = 3800.0;
                 }
-                else if (text == Resources.ResourceStrings.GetString108() || text == Resources.ResourceStrings.GetString109())
+                else if (text == Resources.ResourceStrings.GetString69() || text == Resources.ResourceStrings.GetString70())
                 {
                     low = 200.0;
                     high = 8800.0;
                 }
-                else if (text == Resources.ResourceStrings.GetString110())
+                else if (text == Resources.ResourceStrings.GetString71())
                 {
                     low = 200.0;
                     high = 11800.0;

@@ -35,7 +35,7 @@ namespace DLL_uiCoils.Tests
             Assert.True(double.Parse(result[1], CultureInfo.InvariantCulture) > 0);
             Assert.True(double.Parse(result[207]) > 0);
             Assert.Equal(result[207], result[209]);
-            Assert.NotNull(result[208]);
+            Assert.True(double.Parse(result[208]) > 0);
             AssertExchangeFilesGone();
         }
 
@@ -47,6 +47,7 @@ namespace DLL_uiCoils.Tests
             Assert.True(Run(TableValues.StarJobInput(ResourceStrings.GetString10(), 42), result));
             Assert.Null(result[51]);
             Assert.True(double.Parse(result[20], new CultureInfo(ResourceStrings.GetString4())) > 0);
+            Assert.True(double.Parse(result[19], new CultureInfo(ResourceStrings.GetString4())) > 0);
             AssertExchangeFilesGone();
         }
 
@@ -59,6 +60,23 @@ namespace DLL_uiCoils.Tests
             string[] result = new string[301];
             Assert.True(Run(input, result));
             Assert.Equal(ResourceStrings.GetString740(), result[208]);
+        }
+
+        [Fact]
+        public void StarJob_returns_the_range_message_for_a_length_outside_the_geometry_group()
+        {
+            string[] input = TableValues.StarJobInput(ResourceStrings.GetString9(), 30);
+            input[2] = TableValues.Geometry().Description;
+            input[7] = "2500";
+            string[] result = new string[301];
+            Assert.True(Run(input, result));
+            Assert.Equal(ResourceStrings.GetString111(), result[1]);
+            Assert.Null(result[207]);
+
+            input[7] = "2200";
+            result = new string[301];
+            Run(input, result);
+            Assert.NotEqual(ResourceStrings.GetString111(), result[1]);
         }
 
         [Fact]
