@@ -27,16 +27,15 @@ namespace App
                 libraryPath = Path.GetFullPath(libraryPath);
             }
 
-            // Init runs only once per engine instance; later calls only re-read the library path.
+            // Init runs until it succeeds once; later calls only re-read the library path.
             if (!core.InitializationDone)
             {
                 string dataPath = libraryPath;
                 int status = ((_C8DLLPublic)core).Init(dataPath, libraryPath, EC6Languages.lngEnglish);
                 if (status != 0)
                 {
-                    // On a failed Init the engine reference is dropped, so any later call through
-                    // core throws NullReferenceException. The method still returns 0 either way.
-                    core = null;
+                    // A failed Init keeps the engine, so a later call can try again.
+                    return status;
                 }
             }
 
@@ -49,7 +48,7 @@ namespace App
             string mode = inputs[28] ?? ResourceStrings.GetString8();
             if (mode == ResourceStrings.GetString9())
             {
-                RunCalculation(ref inputs, ref outputs);
+                return RunCalculation(ref inputs, ref outputs) == 0;
             }
             else
             {

@@ -121,7 +121,7 @@ namespace App
             // This term has the Hazen–Williams form, with flow to the power 1.852 over diameter to
             // the power 4.87.
             double coilNetWeight = 10.674 * spoolDiameter * Math.Pow(rate / lineSpeed, 1.852) / Math.Pow(innerDiameter, 4.87);
-            double martensitWeight = Math.Pow(rate / innerDiameter, 2) / 2 * 9.81 * 1.260;
+            double martensitWeight = Math.Pow(rate / innerDiameter, 2) / (2 * 9.81) * 1.260;
             double coilWeight = (coilNetWeight + martensitWeight) * 9.8064 * 1.1;
 
             return coilWeight;

@@ -404,7 +404,7 @@ namespace App
 
 		public static double ComputeBandedCharge(string typeCode, string countText, string multiplierText)
 		{
-			double multiplier = multiplierText != null ? ParseNumber(multiplierText) : 0d;
+			double multiplier = multiplierText != null ? ParseNumber(multiplierText) : 1d;
 			double charge = 0d;
 			if (typeCode != null && 1 <= int.Parse(typeCode) && int.Parse(typeCode) <= 3)
 			{
@@ -446,9 +446,7 @@ namespace App
 						charge = count / 2d * 2.2 * 2d;
 					}
 				}
-				// Reparses the raw text, so a null multiplierText throws here even though it was
-				// defaulted to 0 above.
-				if (ParseNumber(multiplierText) > 1d)
+				if (multiplier > 1d)
 				{
 					charge = charge * multiplier;
 				}
@@ -986,16 +984,15 @@ namespace App
 				{
 					if (itemName.Contains(ResourceStrings.GetString234()))
 					{
-						// double.Parse uses the current culture here, not ParseNumber.
-						loadRate = 90d + double.Parse(detail.Rate);
+						loadRate = 90d + ParseNumber(detail.Rate);
 					}
 					else if (itemName.Contains(ResourceStrings.GetString844()) || itemName.Contains(ResourceStrings.GetString181()))
 					{
-						loadRate = 70d + double.Parse(detail.Rate);
+						loadRate = 70d + ParseNumber(detail.Rate);
 					}
 					else if (itemName.Contains(ResourceStrings.GetString845()))
 					{
-						loadRate = 100d + double.Parse(detail.Rate);
+						loadRate = 100d + ParseNumber(detail.Rate);
 					}
 				}
 			}

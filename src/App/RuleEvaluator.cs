@@ -127,10 +127,9 @@ namespace App
 
         /// <summary>
         /// Same checks as ApplyLimits, but on the array m with n slots. q selects the language and
-        /// p the record row. o is passed by value, so the message assigned to it does not reach the
-        /// caller.
+        /// p the record row. A failed check leaves its message in o.
         /// </summary>
-        public static bool ValidateRecord(ref string[] m, short n, string o, ref short p, ref short q)
+        public static bool ValidateRecord(ref string[] m, short n, ref string o, ref short p, ref short q)
         {
             bool result = false;
             result = Conversions.ToBoolean(TriState.True);
@@ -155,9 +154,9 @@ namespace App
             }
             if (Conversions.ToInteger(result) == -1)
             {
-                // Parsing uses the invariant culture with a decimal point only. A sign, thousands
-                // separator or empty value throws FormatException.
-                double num3 = double.Parse(m[7], NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture);
+                // Parsing uses the invariant culture; surrounding blanks, a sign and thousands
+                // separators are allowed.
+                double num3 = double.Parse(m[7], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture);
                 string printerName = m[2];
                 double low = 0.0;
                 double high = 0.0;

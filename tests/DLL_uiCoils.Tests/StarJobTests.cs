@@ -36,6 +36,13 @@ namespace DLL_uiCoils.Tests
             Assert.True(double.Parse(result[207]) > 0);
             Assert.Equal(result[207], result[209]);
             Assert.True(double.Parse(result[208]) > 0);
+
+            // Type 4 with no multiplier text in slot 38, which a level-V record leaves empty.
+            string[] input = TableValues.StarJobInput(ResourceStrings.GetString9(), 30);
+            input[1] = "4";
+            result = new string[301];
+            Assert.True(Run(input, result));
+            Assert.True(double.Parse(result[208]) > 0);
             AssertExchangeFilesGone();
         }
 
