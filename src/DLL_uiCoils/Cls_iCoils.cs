@@ -165,7 +165,8 @@ namespace DLL_uiCoils
 
 
             //Obtiene la ruta de los ficheros del 1er registro del registry
-            Microsoft.Win32.RegistryKey objhkLocalMachine = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, Microsoft.Win32.RegistryView.Registry32).OpenSubKey(ResourceStrings.GetString15());
+            Microsoft.Win32.RegistryKey objhkBase = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, Microsoft.Win32.RegistryView.Registry32);
+            Microsoft.Win32.RegistryKey objhkLocalMachine = objhkBase.OpenSubKey(ResourceStrings.GetString15());
             string strDataFilePath;
             if (objhkLocalMachine == null)
             {
@@ -194,7 +195,6 @@ namespace DLL_uiCoils
                         }
                         else
                         {
-                            C8DLLObject = null;
                             C8DLL_InicializaReturn = false;
                         }
                     }
@@ -204,7 +204,11 @@ namespace DLL_uiCoils
                     }
                 }
             }
-
+            if (objhkLocalMachine != null)
+            {
+                objhkLocalMachine.Close();
+            }
+            objhkBase.Close();
 
             return C8DLL_InicializaReturn;
         }
@@ -215,7 +219,8 @@ namespace DLL_uiCoils
 
 
             //Obtiene la ruta de los ficheros del 1er registro del registry
-            Microsoft.Win32.RegistryKey objhkLocalMachine = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, Microsoft.Win32.RegistryView.Registry32).OpenSubKey(ResourceStrings.GetString15());
+            Microsoft.Win32.RegistryKey objhkBase = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, Microsoft.Win32.RegistryView.Registry32);
+            Microsoft.Win32.RegistryKey objhkLocalMachine = objhkBase.OpenSubKey(ResourceStrings.GetString15());
             string strDataFilePath;
             if (objhkLocalMachine == null)
             {
@@ -244,7 +249,6 @@ namespace DLL_uiCoils
                         }
                         else
                         {
-                            C8DLLObject = null;
                             C8DLL_InicializaReturn = false;
                             pError = ResourceStrings.GetString18() + Conversions.ToString(tempForVar) + ResourceStrings.GetString19();
                         }
@@ -255,7 +259,11 @@ namespace DLL_uiCoils
                     }
                 }
             }
-
+            if (objhkLocalMachine != null)
+            {
+                objhkLocalMachine.Close();
+            }
+            objhkBase.Close();
 
             return C8DLL_InicializaReturn;
         }
@@ -379,32 +387,32 @@ namespace DLL_uiCoils
                                 tempValue = (string)tempOutArray.GetValue(86);
                                 pInputArray[13] = LookupTables.LookupDisplay(ref tempLabel, ref tempValue);
                                 tempLabel = ResourceStrings.GetString22();
-                                tempValue = (string)CldArray.GetValue(90);
+                                tempValue = (string)tempOutArray.GetValue(90);
                                 pInputArray[14] = LookupTables.LookupDisplay(ref tempLabel, ref tempValue);
                             }
                             else if (tempModality == Conversions.ToString((int)EC6CalcModalities.calcCooling))
                             {
                                 tempLabel = ResourceStrings.GetString22();
-                                tempValue = CldArray[88];
+                                tempValue = (string)tempOutArray.GetValue(88);
                                 pInputArray[13] = LookupTables.LookupDisplay(ref tempLabel, ref tempValue);
                                 tempLabel = ResourceStrings.GetString22();
-                                tempValue = CldArray[92];
+                                tempValue = (string)tempOutArray.GetValue(92);
                                 pInputArray[14] = LookupTables.LookupDisplay(ref tempLabel, ref tempValue);
                             }
                             else if (tempModality == Conversions.ToString((int)EC6CalcModalities.calcCondensing))
                             {
                                 tempLabel = ResourceStrings.GetString22();
-                                tempValue = CldArray[90];
+                                tempValue = (string)tempOutArray.GetValue(90);
                                 pInputArray[13] = LookupTables.LookupDisplay(ref tempLabel, ref tempValue);
                                 tempLabel = ResourceStrings.GetString22();
-                                tempValue = CldArray[94];
+                                tempValue = (string)tempOutArray.GetValue(94);
                                 pInputArray[14] = LookupTables.LookupDisplay(ref tempLabel, ref tempValue);
                             }
                             else if (tempModality == Conversions.ToString((int)EC6CalcModalities.calcDirectExpansion))
                             {
                                 pInputArray[13] = ResourceStrings.GetString8();
                                 tempLabel = ResourceStrings.GetString22();
-                                tempValue = CldArray[92];
+                                tempValue = (string)tempOutArray.GetValue(92);
                                 pInputArray[14] = LookupTables.LookupDisplay(ref tempLabel, ref tempValue);
                             }
 
@@ -792,7 +800,10 @@ namespace DLL_uiCoils
                             tempPipeType = ResourceStrings.GetString39();
                         }
                         tempPipeDiameter = PipeSizing.ComputeRequiredDiameter(tempMassFlow * tempFactor / 3600d, 130d, tubeSpan + 300d, capacityRef * (1d - QGL) / (2d * tempDensity), tempPipeType);
-                        QGL = QGL - 0.01;
+                        if (tempPipeDiameter == 0d)
+                        {
+                            QGL = QGL - 0.01;
+                        }
                     } while (tempPipeDiameter == 0d && QGL >= 0.6);
 
                     if (tempPipeDiameter == 0d || QGL < 0.6)
@@ -947,7 +958,7 @@ namespace DLL_uiCoils
                     if (pcpdtIn[1] == ResourceStrings.GetString45() || pcpdtIn[1] == ResourceStrings.GetString42())
                     {
                         string[] tempMatching = pcpdtOut.Where(h => h == null || Math.Abs(double.Parse(h.Split(new char[] { ';' })[5], cEnglishCultureInfo) - tempTarget) <= 0.5).ToArray();
-                        if (tempMatching.Where(h => h != null).Count() == 0)
+                        if (tempMatching.Where(h => h != null).Count() == 0 && pcpdtOut.Any(h => h != null))
                         {
                             List<OutcomePosition<double, double>> tempOutcomes = pcpdtOut.Where(h => h != null).Select(h =>
                             {
@@ -958,6 +969,7 @@ namespace DLL_uiCoils
                             double tempNewFlow = tempOutcomes.First(h => h.Outcome() == tempMinimum).Position() * 1000d;
                             pcpdtIn[19] = ResourceStrings.GetString25();
                             pcpsInitSt0[1] = tempNewFlow.ToString();
+                            pcpsInitSt0[3] = capacityRef.ToString();
                             pcpdtIn[13] = pcpdtIn[14] = ResourceStrings.GetString21();
                             string[] tempRecalc = new string[pcpdtOut.Length];
                             if (PRC_20_10_SaveData_ColCList_Coil_Array(ref pcpdtIn, ref pcpsInitSt0, ref tempRecalc, ref pWarnIn, ref pcpdtInt) == 0)
@@ -1202,7 +1214,7 @@ namespace DLL_uiCoils
                     {
                         pError = string.Concat(ResourceStrings.GetString18(), Conversions.ToString(tempTypeofCylinder), ResourceStrings.GetString55(), pError, ResourceStrings.GetString19());
                     }
-                    C8DLL_CalculateReturn = true;
+                    C8DLL_CalculateReturn = tempTypeofCylinder == 0;
                 }
                 else
                 {
@@ -1277,7 +1289,7 @@ namespace DLL_uiCoils
             {
                 pVolumenInterno = Convert.ToDouble(0);
             }
-            var funZero = Conversions.ToShort(0);
+            var funZero = Conversions.ToShort(Conversions.ToInteger(functionvoluminernovalue) == -1 ? 0 : 1);
             C8DLL_CalculoVolumenInternoReturn = funZero;
             return C8DLL_CalculoVolumenInternoReturn;
         }
@@ -1445,7 +1457,7 @@ namespace DLL_uiCoils
                 pDimensiones[4] = Convert.ToString(Tint);
                 pDimensiones[5] = Convert.ToString(Text);
             }
-            func_ret_val = Conversions.ToShort(0);
+            func_ret_val = Conversions.ToShort(Conversions.ToInteger(functionNameReturnBool) == -1 ? 0 : -1);
 
             return func_ret_val;
         }
@@ -1561,7 +1573,7 @@ namespace DLL_uiCoils
                     pDimensiones[4] = Convert.ToString(Tint);
                     pDimensiones[5] = Convert.ToString(Text);
                 }
-                C8DLLCalculoDimEntradaReturn = Conversions.ToShort(0);
+                C8DLLCalculoDimEntradaReturn = Conversions.ToShort(Conversions.ToInteger(functionNameReturnBool) == -1 ? 0 : -1);
             }
             return C8DLLCalculoDimEntradaReturn;
         }

@@ -18,12 +18,12 @@ namespace DLL_uiCoils.Tests
         }
 
         [Fact]
-        public void Calculate_mode_D_ends_at_the_expiry_check_with_true()
+        public void Calculate_mode_D_ends_at_the_expiry_check_with_false()
         {
             string[] input = TableValues.CalculationInput(ResourceStrings.GetString10());
             string[] result = new string[40];
             string error = null;
-            Assert.True(Installation.Started().C8DLL_Calculate(ref input, ref result, ref error));
+            Assert.False(Installation.Started().C8DLL_Calculate(ref input, ref result, ref error));
             Assert.Contains(ResourceStrings.GetString20(), error);
         }
 

@@ -12,6 +12,9 @@ namespace DLL_uiCoils.Tests
             Assert.Equal(10000d * 3600 * 1000 / (983.2 * 4184.96 * 20), FlowDataCalc.CalcFlow(10000, 70, 50, 0), 6);
             // 20 % glycol at a mean of 40 °C: cp 3966.22, rho 1017.23; inlet and outlet swapped.
             Assert.Equal(5000d * 3600 * 1000 / (1017.23 * 3966.22 * 10), FlowDataCalc.CalcFlow(5000, 35, 45, 20), 6);
+            // 50 % glycol at a mean of 20 °C: cp 3295.25, and denser than the 1052.57 of 40 %.
+            double density = 10000d * 3600 * 1000 / (FlowDataCalc.CalcFlow(10000, 30, 10, 50) * 3295.25 * 20);
+            Assert.InRange(density, 1060, 1075);
         }
 
         [Fact]

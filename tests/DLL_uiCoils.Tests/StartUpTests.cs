@@ -36,10 +36,19 @@ namespace DLL_uiCoils.Tests
             Installation.Install(Path.GetTempPath());
             Assert.False(new Cls_iCoils().C8DLL_Inicializa(Path.GetTempPath()));
             string error = null;
-            Assert.False(new Cls_iCoils().C8DLL_Inicializa_iDLL(Path.GetTempPath(), ref error));
+            Cls_iCoils coils = new Cls_iCoils();
+            Assert.False(coils.C8DLL_Inicializa_iDLL(Path.GetTempPath(), ref error));
             string code = error.Substring(ResourceStrings.GetString18().Length, error.Length - ResourceStrings.GetString18().Length - ResourceStrings.GetString19().Length);
             Assert.Equal(ResourceStrings.GetString18() + code + ResourceStrings.GetString19(), error);
             Assert.NotEqual(0, short.Parse(code));
+
+            // A calculation on the refused object tries the start-up again and reports it.
+            string[] input = TableValues.CalculationInput(ResourceStrings.GetString9());
+            string[] result = new string[40];
+            error = null;
+            Assert.False(coils.C8DLL_Calculate(ref input, ref result, ref error));
+            Assert.StartsWith(ResourceStrings.GetString18(), error);
+            Assert.False(coils.C8DLL_InitializacionHecha());
         }
 
         [Fact]
