@@ -14,25 +14,25 @@ namespace App
     {
 
         [DllImport("kernel32", EntryPoint = "GetPrivateProfileStringA", CharSet = CharSet.Ansi)]
-        private static extern int GetPrivateProfileString(string X1, string X2, string X3, StringBuilder returnedString, int size, string fileName);
+        private static extern int GetPrivateProfileString(string section, string key, string defaultValue, StringBuilder returnedString, int size, string fileName);
 
         [DllImport("kernel32", EntryPoint = "GetPrivateProfileIntA", CharSet = CharSet.Ansi)]
-        private static extern int GetPrivateProfileInt(string X1, string X2, int num, string X3);
+        private static extern int GetPrivateProfileInt(string section, string key, int defaultValue, string fileName);
 
         [DllImport("kernel32", EntryPoint = "WritePrivateProfileStringA", CharSet = CharSet.Ansi)]
-        private static extern int WritePrivateProfileString(string X1, string X2, string X3, string X4);
+        private static extern int WritePrivateProfileString(string section, string key, string value, string fileName);
 
         [DllImport("kernel32", EntryPoint = "WritePrivateProfileStringA", CharSet = CharSet.Ansi)]
-        private static extern int WritePrivateProfileString(int X1, int X2, int X3, string X4);
+        private static extern int WritePrivateProfileString(int section, int key, int value, string fileName);
 
         /// <summary>
-        /// Writes p lines of n starting at index o to file m, replacing any existing file. The file
-        /// is always recreated, never appended to.
+        /// Writes count entries of lines, from index first, to file fileName, replacing any
+        /// existing file. The file is always recreated, never appended to.
         /// </summary>
-        public static void WriteLinesToFile(ref string m, ref string[] n, ref short o, ref short p)
+        public static void WriteLinesToFile(ref string fileName, ref string[] lines, ref short first, ref short count)
         {
             FileSystemObject fileSystemObject = new FileSystemObject();
-            string text = My.Application.Info.DirectoryPath + Resources.ResourceStrings.GetString119() + m;
+            string text = My.Application.Info.DirectoryPath + Resources.ResourceStrings.GetString119() + fileName;
             TextStream textStream;
             if (!System.IO.File.Exists(text))
             {
@@ -43,58 +43,55 @@ namespace App
                 fileSystemObject.DeleteFile(text, false);
                 textStream = fileSystemObject.CreateTextFile(text, true, false);
             }
-            // Last index written, for example o = 1 and p = 30 writes n[1] to n[30]. If p is 0,
-            // nothing is written but the file is still created empty.
-            short num = Conversions.ToShort(o + p - 1);
-            for (short num2 = o; num2 <= num; num2++)
+            // Last index written, for example first = 1 and count = 30 writes lines[1] to
+            // lines[30]. If count is 0, nothing is written but the file is still created empty.
+            short last = Conversions.ToShort(first + count - 1);
+            for (short index = first; index <= last; index++)
             {
-                textStream.WriteLine(n[num2]);
+                textStream.WriteLine(lines[index]);
             }
             textStream.Close();
         }
 
         /// <summary>
-        /// Fills n[1] to n[o] from file m and stops early at end of file, leaving the remaining
-        /// slots unchanged. Returns false only when the file does not exist.
+        /// Fills lines[1] to lines[count] from file fileName and stops early at end of file, leaving
+        /// the remaining slots unchanged. Returns false only when the file does not exist.
         /// </summary>
-        public static bool ReadLinesFromFile(ref string m, ref string[] n, ref short o)
+        public static bool ReadLinesFromFile(ref string fileName, ref string[] lines, ref short count)
         {
-            bool result = false;
             FileSystemObject fileSystemObject = new FileSystemObject();
-            string text = My.Application.Info.DirectoryPath + Resources.ResourceStrings.GetString119() + m;
+            string text = My.Application.Info.DirectoryPath + Resources.ResourceStrings.GetString119() + fileName;
             if (fileSystemObject.FileExists(text))
             {
                 // Opens the file as ASCII, not Unicode (TristateFalse).
                 TextStream textStream = fileSystemObject.OpenTextFile(text, IOMode.ForReading, false, Tristate.TristateFalse);
-                for (short num2 = 1; num2 <= o; num2++)
+                for (short index = 1; index <= count; index++)
                 {
                     if (textStream.AtEndOfStream)
                     {
                         break;
                     }
-                    n[num2] = textStream.ReadLine();
+                    lines[index] = textStream.ReadLine();
                 }
                 textStream.Close();
-                result = Conversions.ToBoolean(TriState.True);
-                return result;
+                return true;
             }
-            result = Conversions.ToBoolean(TriState.False);
-            return result;
+            return false;
         }
 
         /// <summary>
-        /// Deletes the report file and a second related file for base name m. A missing file is
+        /// Deletes the report file and a second related file under reportPath. A missing file is
         /// skipped, not treated as an error.
         /// </summary>
-        public static void DeleteIniFiles(ref string m)
+        public static void DeleteIniFiles(ref string reportPath)
         {
             FileSystemObject fileSystemObject = new FileSystemObject();
-            string text = My.Application.Info.DirectoryPath + Resources.ResourceStrings.GetString119() + m + OutputConfig.ReportName;
+            string text = My.Application.Info.DirectoryPath + Resources.ResourceStrings.GetString119() + reportPath + OutputConfig.ReportName;
             if (fileSystemObject.FileExists(text))
             {
                 fileSystemObject.DeleteFile(text, false);
             }
-            text = My.Application.Info.DirectoryPath + Resources.ResourceStrings.GetString119() + m + Resources.ResourceStrings.GetString14();
+            text = My.Application.Info.DirectoryPath + Resources.ResourceStrings.GetString119() + reportPath + Resources.ResourceStrings.GetString14();
             if (fileSystemObject.FileExists(text))
             {
                 fileSystemObject.DeleteFile(text, false);
