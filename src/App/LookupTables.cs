@@ -3616,93 +3616,89 @@ namespace App
 		}
 
 		/// <summary>
-		/// Builds output record n from input record m. n is reallocated to o + 1 slots, so whatever
-		/// it held before is discarded. m must have at least 31 slots, or 43 slots when
-		/// OutputConfig.Level is 2. n needs the same: o must be at least 30, or at least 42 at
-		/// level 2. Returns true only when RuleEvaluator.ApplyLimits gives a value that converts to
-		/// -1.
+		/// Builds the output record from the input record. record is reallocated to size + 1 slots,
+		/// so whatever it held before is discarded. input must have at least 31 slots, or 43 slots
+		/// when OutputConfig.Level is 2. record needs the same: size must be at least 30, or at
+		/// least 42 at level 2. Returns true only when RuleEvaluator.ApplyLimits passes the record.
 		/// </summary>
-		public static bool BuildRecord(ref string[] m, ref string[] n, ref short o)
+		public static bool BuildRecord(ref string[] input, ref string[] record, ref short size)
 		{
-			bool flag = false;
 			// The array is 1-based, so slot 0 is left null.
-			n = new string[(int)(o + 1)];
-			n[1] = m[1];
+			record = new string[size + 1];
+			record[1] = input[1];
 			string value = Res.GetString61();
-			string a = m[2];
-			// m[2] is passed by ref, so LookupDisplay trims the local copy a, not m[2] itself.
-			n[2] = LookupDisplay(ref value, ref a);
-			n[3] = Res.GetString62();
+			string a = input[2];
+			// input[2] is passed by ref, so LookupDisplay trims the local copy a, not input[2]
+			// itself.
+			record[2] = LookupDisplay(ref value, ref a);
+			record[3] = Res.GetString62();
 			string value2 = Res.GetString61();
-			string a2 = m[2];
+			string a2 = input[2];
 			// FindDetailIndex returns 0 when no detail row matches. In that case this reads the
-			// unset DetailRows[0], so n[4] becomes null instead of the lookup throwing.
-			n[4] = DetailRows[FindDetailIndex(ref value2, ref a2)].Factor;
-			n[5] = m[5];
-			n[6] = m[6];
-			n[7] = m[7];
-			n[8] = m[8];
-			n[9] = m[9];
-			n[10] = m[10];
-			n[11] = m[11];
-			n[12] = m[12];
-			n[13] = m[13];
-			n[14] = m[14];
-			n[15] = m[15];
-			n[16] = m[16];
-			n[17] = m[17];
-			n[18] = m[18];
-			n[19] = m[19];
-			n[20] = m[20];
-			n[21] = m[21];
-			n[22] = m[22];
-			n[23] = m[23];
-			// m[1] is compared with the strings "1" to "6". Any other value leaves n[24] to n[27]
-			// null.
-			string text = m[1];
+			// unset DetailRows[0], so record[4] becomes null instead of the lookup throwing.
+			record[4] = DetailRows[FindDetailIndex(ref value2, ref a2)].Factor;
+			record[5] = input[5];
+			record[6] = input[6];
+			record[7] = input[7];
+			record[8] = input[8];
+			record[9] = input[9];
+			record[10] = input[10];
+			record[11] = input[11];
+			record[12] = input[12];
+			record[13] = input[13];
+			record[14] = input[14];
+			record[15] = input[15];
+			record[16] = input[16];
+			record[17] = input[17];
+			record[18] = input[18];
+			record[19] = input[19];
+			record[20] = input[20];
+			record[21] = input[21];
+			record[22] = input[22];
+			record[23] = input[23];
+			// input[1] is compared with the strings "1" to "6". Any other value leaves record[24] to
+			// record[27] null.
+			string text = input[1];
 			if (text == Converter.ToString(1) || text == Converter.ToString(2))
 			{
 				// For values "1" and "2", only fields 24 and 25 are copied. Fields 26 and 27 are
 				// filled with a fixed resource string instead.
-				n[24] = m[24];
-				n[25] = m[25];
-				n[26] = Res.GetString25();
-				n[27] = Res.GetString25();
+				record[24] = input[24];
+				record[25] = input[25];
+				record[26] = Res.GetString25();
+				record[27] = Res.GetString25();
 			}
 			else if (text == Converter.ToString(3) || text == Converter.ToString(4) || text == Converter.ToString(5) || text == Converter.ToString(6))
 			{
-				n[24] = m[24];
-				n[25] = m[25];
-				n[26] = m[26];
-				n[27] = m[27];
+				record[24] = input[24];
+				record[25] = input[25];
+				record[26] = input[26];
+				record[27] = input[27];
 			}
 			// Fields 28 to 30 are copied at every level. The level 2 block copies them again and
 			// then goes on up to field 42.
-			n[28] = m[28];
-			n[29] = m[29];
-			n[30] = m[30];
+			record[28] = input[28];
+			record[29] = input[29];
+			record[30] = input[30];
 			if (OutputConfig.Level == 2)
 			{
-				n[28] = m[28];
-				n[29] = m[29];
-				n[30] = m[30];
-				n[31] = m[31];
-				n[32] = m[32];
-				n[33] = m[33];
-				n[34] = m[34];
-				n[35] = m[35];
-				n[36] = m[36];
-				n[37] = m[37];
-				n[38] = m[38];
-				n[39] = m[39];
-				n[40] = m[40];
-				n[41] = m[41];
-				n[42] = m[42];
+				record[28] = input[28];
+				record[29] = input[29];
+				record[30] = input[30];
+				record[31] = input[31];
+				record[32] = input[32];
+				record[33] = input[33];
+				record[34] = input[34];
+				record[35] = input[35];
+				record[36] = input[36];
+				record[37] = input[37];
+				record[38] = input[38];
+				record[39] = input[39];
+				record[40] = input[40];
+				record[41] = input[41];
+				record[42] = input[42];
 			}
-			// The result is compared with -1, which is the value that Microsoft.VisualBasic
-			// conversion gives for True.
-			flag = (Converter.ToInteger(RuleEvaluator.ApplyLimits(ref ResultTables.Total, ref ResultTables.Counter)) == -1);
-			return flag;
+			return RuleEvaluator.ApplyLimits(ref ResultTables.Total, ref ResultTables.Counter);
 		}
 
 		/// <summary>
@@ -3723,106 +3719,104 @@ namespace App
 		}
 
 		/// <summary>
-		/// Looks up the description for code n in the table chosen by key m. n is trimmed and
+		/// Looks up the description for code in the table chosen by key table. code is trimmed and
 		/// written back through ref, so the caller's string changes. Returns null when the key or
 		/// the code is not found.
 		/// </summary>
-		public static string LookupCode(ref string m, ref string n)
+		public static string LookupCode(ref string table, ref string code)
 		{
 			string text = null;
-			n = VB.Strings.Trim(n);
-			string s = m;
-			if (s == Res.GetString61())
+			code = VB.Strings.Trim(code);
+			if (table == Res.GetString61())
 			{
 				// Same search as FindDescription, written out inline because DetailRows has a
 				// different row type.
-				int count = (int)DetailCount;
+				int count = DetailCount;
 				for (int i = 1; i <= count; i++)
 				{
-					if (string.Equals(n, DetailRows[i].Code))
+					if (string.Equals(code, DetailRows[i].Code))
 					{
 						text = DetailRows[i].Description;
 						break;
 					}
 				}
 			}
-			else if (s == Res.GetString722())
+			else if (table == Res.GetString722())
 			{
-				text = FindDescription(RateRows, RateCount, n);
+				text = FindDescription(RateRows, RateCount, code);
 			}
-			else if (s == Res.GetString723())
+			else if (table == Res.GetString723())
 			{
-				text = FindDescription(CodeRows, CodeCount, n);
+				text = FindDescription(CodeRows, CodeCount, code);
 			}
-			else if (s == Res.GetString724())
+			else if (table == Res.GetString724())
 			{
-				text = FindDescription(PartRows, PartCount, n);
+				text = FindDescription(PartRows, PartCount, code);
 			}
-			else if (s == Res.GetString725())
+			else if (table == Res.GetString725())
 			{
-				text = FindDescription(CoreRows, CoreCount, n);
+				text = FindDescription(CoreRows, CoreCount, code);
 			}
-			else if (s == Res.GetString726())
+			else if (table == Res.GetString726())
 			{
-				text = FindDescription(ExtraRows, ExtraCount, n);
+				text = FindDescription(ExtraRows, ExtraCount, code);
 			}
-			else if (s == Res.GetString727())
+			else if (table == Res.GetString727())
 			{
-				text = FindDescription(MaterialRows, MaterialCount, n);
+				text = FindDescription(MaterialRows, MaterialCount, code);
 			}
-			else if (s == Res.GetString728())
+			else if (table == Res.GetString728())
 			{
-				text = FindDescription(BoardRows, BoardCount, n);
+				text = FindDescription(BoardRows, BoardCount, code);
 			}
-			else if (s == Res.GetString729())
+			else if (table == Res.GetString729())
 			{
-				text = FindDescription(ZoneRows, ZoneCount, n);
+				text = FindDescription(ZoneRows, ZoneCount, code);
 			}
-			else if (s == Res.GetString22())
+			else if (table == Res.GetString22())
 			{
 				// Same search as FindDescription, written out inline for the ExtendedRow type.
-				int count = (int)ExtendedCount;
+				int count = ExtendedCount;
 				for (int i = 1; i <= count; i++)
 				{
-					if (string.Equals(n, ExtendedRows[i].Code))
+					if (string.Equals(code, ExtendedRows[i].Code))
 					{
 						text = ExtendedRows[i].Description;
 						break;
 					}
 				}
 			}
-			else if (s == Res.GetString730())
+			else if (table == Res.GetString730())
 			{
-				text = FindDescription(SpecialRows, SpecialCount, n);
+				text = FindDescription(SpecialRows, SpecialCount, code);
 			}
 			return text;
 		}
 
 		/// <summary>
-		/// Finds the description of the row whose Kind or Description equals n, in the table chosen
-		/// by key m. n is trimmed and written back through ref. When no row matches, the result
-		/// stays at the default resource string set below, except in the detail branch, where that
+		/// Finds the description of the row whose Kind or Description equals text, in the table
+		/// chosen by key table. text is trimmed and written back through ref. When no row matches,
+		/// the result stays at the default resource string set below, except in the detail branch, where that
 		/// default is replaced.
 		/// </summary>
-		public static string LookupDisplay(ref string m, ref string n)
+		public static string LookupDisplay(ref string table, ref string text)
 		{
 			string result = null;
-			n = VB.Strings.Trim(n);
+			text = VB.Strings.Trim(text);
 			// Default result for every branch, and for a key that matches no branch.
 			result = Res.GetString25();
-			string b = m;
-			if (b == Res.GetString61())
+			if (table == Res.GetString61())
 			{
-				int num5 = (int)DetailCount;
-				int m2 = 1;
-				while (m2 <= num5)
+				int count = DetailCount;
+				int i = 1;
+				while (i <= count)
 				{
-					if (string.Equals(DetailRows[m2].Kind, n) || string.Equals(DetailRows[m2].Description, n))
+					if (string.Equals(DetailRows[i].Kind, text) || string.Equals(DetailRows[i].Description, text))
 					{
-						result = DetailRows[m2].Description;
+						result = DetailRows[i].Description;
 						break;
 					}
-					m2++;
+					i++;
 				}
 				// A null result is swapped for another resource string before the comparison. If
 				// the result still equals the default, meaning no detail row matched, a different
@@ -3837,58 +3831,58 @@ namespace App
 					result = Res.GetString38();
 				}
 			}
-			else if (b == Res.GetString728())
+			else if (table == Res.GetString728())
 			{
-				int num4 = (int)BoardCount;
-				int l = 1;
-				while (l <= num4)
-				{
-					if (string.Equals(BoardRows[l].Kind, n) || string.Equals(BoardRows[l].Description, n))
-					{
-						result = BoardRows[l].Description;
-						break;
-					}
-					l++;
-				}
-			}
-			else if (b == Res.GetString725())
-			{
-				int num3 = (int)CoreCount;
-				int k = 1;
-				while (k <= num3)
-				{
-					if (string.Equals(CoreRows[k].Kind, n) || string.Equals(CoreRows[k].Description, n))
-					{
-						result = CoreRows[k].Description;
-						break;
-					}
-					k++;
-				}
-			}
-			else if (b == Res.GetString731())
-			{
-				int num2 = (int)BoardCount;
-				int j = 1;
-				while (j <= num2)
-				{
-					if (string.Equals(BoardRows[j].Kind, n) || string.Equals(BoardRows[j].Description, n))
-					{
-						result = BoardRows[j].Description;
-						break;
-					}
-					j++;
-				}
-			}
-			else if (b == Res.GetString22())
-			{
-				int num = (int)ExtendedCount;
+				int count = BoardCount;
 				int i = 1;
-				while (i <= num)
+				while (i <= count)
 				{
-					// Before comparing, one substring in n is replaced with another. This is done
-					// again on every pass of the loop, with the same result each time. The
-					// caller's n is not changed by the replacement.
-					string normalized = n.Replace(Res.GetString23(), Res.GetString24());
+					if (string.Equals(BoardRows[i].Kind, text) || string.Equals(BoardRows[i].Description, text))
+					{
+						result = BoardRows[i].Description;
+						break;
+					}
+					i++;
+				}
+			}
+			else if (table == Res.GetString725())
+			{
+				int count = CoreCount;
+				int i = 1;
+				while (i <= count)
+				{
+					if (string.Equals(CoreRows[i].Kind, text) || string.Equals(CoreRows[i].Description, text))
+					{
+						result = CoreRows[i].Description;
+						break;
+					}
+					i++;
+				}
+			}
+			else if (table == Res.GetString731())
+			{
+				int count = BoardCount;
+				int i = 1;
+				while (i <= count)
+				{
+					if (string.Equals(BoardRows[i].Kind, text) || string.Equals(BoardRows[i].Description, text))
+					{
+						result = BoardRows[i].Description;
+						break;
+					}
+					i++;
+				}
+			}
+			else if (table == Res.GetString22())
+			{
+				int count = ExtendedCount;
+				int i = 1;
+				while (i <= count)
+				{
+					// Before comparing, one substring in text is replaced with another. This is
+					// done again on every pass of the loop, with the same result each time. The
+					// caller's text is not changed by the replacement.
+					string normalized = text.Replace(Res.GetString23(), Res.GetString24());
 					if (string.Equals(ExtendedRows[i].Kind, normalized) || string.Equals(ExtendedRows[i].Description, normalized))
 					{
 						result = ExtendedRows[i].Description;
@@ -3901,22 +3895,21 @@ namespace App
 		}
 
 		/// <summary>
-		/// Returns the 1-based index of the detail row whose Description equals n after trimming.
-		/// Only that field is checked, not Kind. Returns 0 when m is not the detail key or nothing
-		/// matches, and 0 is the unset slot.
+		/// Returns the 1-based index of the detail row whose Description equals description after
+		/// trimming. Only that field is checked, not Kind. Returns 0 when table is not the detail
+		/// key or nothing matches, and 0 is the unset slot.
 		/// </summary>
-		public static int FindDetailIndex(ref string m, ref string n)
+		public static int FindDetailIndex(ref string table, ref string description)
 		{
 			int result = 0;
-			n = VB.Strings.Trim(n);
-			string b = m;
-			if (b == Res.GetString61())
+			description = VB.Strings.Trim(description);
+			if (table == Res.GetString61())
 			{
-				int num = (int)DetailCount;
+				int num = DetailCount;
 				int i = 1;
 				while (i <= num)
 				{
-					if (string.Equals(DetailRows[i].Description, n))
+					if (string.Equals(DetailRows[i].Description, description))
 					{
 						result = i;
 						break;
@@ -3928,26 +3921,26 @@ namespace App
 		}
 
 		/// <summary>
-		/// Turns the raw lines o[1..n] into formatted lines m[1..n]. Each line is split into at
-		/// most OutputConfig.EndCode words, stored in OutputConfig.LabelGrid, and then rebuilt with
-		/// converted figures. m and o need more than n slots. This method always returns true.
+		/// Turns the raw lines rawLines[1..count] into formatted lines lines[1..count]. Each line is
+		/// split into at most OutputConfig.EndCode words, stored in OutputConfig.LabelGrid, and then
+		/// rebuilt with converted figures. lines and rawLines need more than count slots. This
+		/// method always returns true.
 		/// </summary>
-		public static bool FormatRecords(ref string[] m, ref short n, ref string[] o)
+		public static bool FormatRecords(ref string[] lines, ref short count, ref string[] rawLines)
 		{
-			bool flag = false;
 			// The grid is recreated on every call, so rows from an earlier call are lost.
-			// checked(n + 1) throws on overflow instead of wrapping round.
-			OutputConfig.LabelGrid = new string[(int)(checked(n + 1)), OutputConfig.EndCode + 1];
-			int num = (int)n;
+			// checked(count + 1) throws on overflow instead of wrapping round.
+			OutputConfig.LabelGrid = new string[(int)(checked(count + 1)), OutputConfig.EndCode + 1];
+			int num = count;
 			int i = 1;
 			while (i <= num)
 			{
 				// A new, empty array is needed for every line, because SplitWords appends
 				// characters to what each slot already holds.
 				string[] array = new string[OutputConfig.EndCode + 1];
-				string text = o[i];
+				string text = rawLines[i];
 				SplitWords(ref text, ref array, ref OutputConfig.EndCode);
-				int num2 = (int)OutputConfig.EndCode;
+				int num2 = OutputConfig.EndCode;
 				int j = 1;
 				while (j <= num2)
 				{
@@ -3960,56 +3953,54 @@ namespace App
 				// numbers that are not negative. Worked examples: word 2 of "2" gives
 				// 859.845227858985 × 2 ≈ 1719.69. Word 12 of "10" gives 3.6 × 10 = 36. Word 13 of
 				// "2500" gives 2500 / 1000 = 2.5.
-				m[i] = grid[i, 2] + Res.GetString50() + VB.Conversion.Str(859.845227858985 * VB.Conversion.Val(grid[i, 2])) + Res.GetString50() + grid[i, 6] + Res.GetString50() + grid[i, 7] + Res.GetString732() + grid[i, 10] + Res.GetString732() + VB.Conversion.Str(3.6 * VB.Conversion.Val(grid[i, 12])) + Res.GetString733() + grid[i, 9] + Res.GetString50() + VB.Conversion.Str(VB.Conversion.Val(grid[i, 13]) / 1000.0) + Res.GetString50() + grid[i, 5] + Res.GetString732() + grid[i, 4] + Res.GetString50() + grid[i, 8] + Res.GetString732() + grid[i, 11] + Res.GetString734() + grid[i, 3] + Res.GetString733();
-				m[i] = m[i] + grid[i, 14] + Res.GetString50() + grid[i, 15] + Res.GetString50() + grid[i, 17] + Res.GetString732() + grid[i, 1] + Res.GetString735() + grid[i, 18] + Res.GetString50() + grid[i, 19] + Res.GetString736() + grid[i, 11] + Res.GetString735();
+				lines[i] = grid[i, 2] + Res.GetString50() + VB.Conversion.Str(859.845227858985 * VB.Conversion.Val(grid[i, 2])) + Res.GetString50() + grid[i, 6] + Res.GetString50() + grid[i, 7] + Res.GetString732() + grid[i, 10] + Res.GetString732() + VB.Conversion.Str(3.6 * VB.Conversion.Val(grid[i, 12])) + Res.GetString733() + grid[i, 9] + Res.GetString50() + VB.Conversion.Str(VB.Conversion.Val(grid[i, 13]) / 1000.0) + Res.GetString50() + grid[i, 5] + Res.GetString732() + grid[i, 4] + Res.GetString50() + grid[i, 8] + Res.GetString732() + grid[i, 11] + Res.GetString734() + grid[i, 3] + Res.GetString733();
+				lines[i] = lines[i] + grid[i, 14] + Res.GetString50() + grid[i, 15] + Res.GetString50() + grid[i, 17] + Res.GetString732() + grid[i, 1] + Res.GetString735() + grid[i, 18] + Res.GetString50() + grid[i, 19] + Res.GetString736() + grid[i, 11] + Res.GetString735();
 				// Word 13 is divided by 1000 again here, so it appears twice in the line.
-				m[i] = m[i] + Res.GetString737() + VB.Conversion.Str(VB.Conversion.Val(grid[i, 13]) / 1000.0) + Res.GetString733() + grid[i, 16] + Res.GetString736();
-				m[i] += Res.GetString738();
+				lines[i] = lines[i] + Res.GetString737() + VB.Conversion.Str(VB.Conversion.Val(grid[i, 13]) / 1000.0) + Res.GetString733() + grid[i, 16] + Res.GetString736();
+				lines[i] += Res.GetString738();
 				i++;
 			}
-			flag = true;
-			return flag;
+			return true;
 		}
 
 		/// <summary>
-		/// Copies o[1..n] into m[1..n] by reference, with no formatting. Slot 0 is not touched.
-		/// This method always returns true.
+		/// Copies source[1..count] into target[1..count] by reference, with no formatting. Slot 0 is
+		/// not touched. This method always returns true.
 		/// </summary>
-		public static bool CopyRecords(ref string[] m, ref short n, ref string[] o)
+		public static bool CopyRecords(ref string[] target, ref short count, ref string[] source)
 		{
-			bool flag = false;
-			int num = (int)n;
+			int num = count;
 			int i = 1;
 			while (i <= num)
 			{
-				m[i] = o[i];
+				target[i] = source[i];
 				i++;
 			}
-			flag = true;
-			return flag;
+			return true;
 		}
 
 		/// <summary>
-		/// Splits m into words separated by either of two single-character resource strings. Word k
-		/// is appended to n[k], starting at n[1]. Runs of separators do not make empty words. Once
-		/// o words have started, the rest of the text is ignored. For example, with o = 2, the text
-		/// "a  b c" fills "a" and "b" and drops "c". n must have more than o slots.
+		/// Splits text into words separated by either of two single-character resource strings.
+		/// Word k is appended to words[k], starting at words[1]. Runs of separators do not make empty
+		/// words. Once maxWords words have started, the rest of the text is ignored. For example,
+		/// with maxWords = 2, the text "a  b c" fills "a" and "b" and drops "c". words must have
+		/// more than maxWords slots.
 		/// </summary>
-		public static void SplitWords(ref string m, ref string[] n, ref short o)
+		public static void SplitWords(ref string text, ref string[] words, ref short maxWords)
 		{
 			int count = 0;
 			bool inWord = false;
-			int length = VB.Strings.Len(m);
+			int length = VB.Strings.Len(text);
 			for (int i = 1; i <= length; i++)
 			{
-				string character = VB.Strings.Mid(m, i, 1);
+				string character = VB.Strings.Mid(text, i, 1);
 				if (character != Res.GetString50() && character != Res.GetString739())
 				{
 					if (!inWord)
 					{
 						// The limit is checked only when a new word would begin, so the last
 						// allowed word is still read to its end.
-						if (count == o)
+						if (count == maxWords)
 						{
 							break;
 						}
@@ -4017,7 +4008,7 @@ namespace App
 						inWord = true;
 					}
 					// A null slot concatenates as an empty string, so slots can start out null.
-					n[count] = n[count] + character;
+					words[count] = words[count] + character;
 				}
 				else
 				{
@@ -4027,103 +4018,103 @@ namespace App
 		}
 
 		/// <summary>
-		/// Works out the speed change for one result row and writes it into q as text. When m is 1,
-		/// the output goes to q[207], q[208] and q[209]. For any other m, it goes to q[19] and
-		/// q[20]. p and n are not used. This method always returns true.
+		/// Works out the speed change for one result row and writes it into results as text. When
+		/// level is 1, the output goes to results[207], results[208] and results[209]. For any other
+		/// level, it goes to results[19] and results[20]. stepCode and startCode are not used. This
+		/// method always returns true.
 		/// </summary>
-		public static bool CalculateRow(short m, ref short n, ref string[] o, ref short p, ref string[] q)
+		public static bool CalculateRow(short level, ref short startCode, ref string[] input, ref short stepCode, ref string[] results)
 		{
-			bool flag = false;
 			double changeInDrSpeed = 0.0;
 			double changeInDrSpeedInPct = 0.0;
-			if (m == 1)
+			if (level == 1)
 			{
 				string text;
-				// When o[13] or o[14] holds the marker string, the value is taken from the row q
-				// instead: slots 17 and 18 here, slots 12 and 13 in the other branch.
-				if (o[13] == Res.GetString21())
+				// When input[13] or input[14] holds the marker string, the value is taken from the
+				// row results instead: slots 17 and 18 here, slots 12 and 13 in the other branch.
+				if (input[13] == Res.GetString21())
 				{
-					text = q[17];
+					text = results[17];
 				}
 				else
 				{
-					text = o[13];
+					text = input[13];
 				}
 				string text2;
-				if (o[14] == Res.GetString21())
+				if (input[14] == Res.GetString21())
 				{
-					text2 = q[18];
+					text2 = results[18];
 				}
 				else
 				{
-					text2 = o[14];
+					text2 = input[14];
 				}
 				// 0.4 is passed by ref as the starting value, and the calculator may change it.
 				double num3 = 0.4;
-				// When o[5] equals this resource string, no quote is computed and fixed strings
-				// are written instead. q[209] is not written in this case.
-				if (o[5] == Res.GetString62())
+				// When input[5] equals this resource string, no quote is computed and fixed
+				// strings are written instead. results[209] is not written in this case.
+				if (input[5] == Res.GetString62())
 				{
-					q[207] = Res.GetString8();
-					q[208] = Res.GetString740();
+					results[207] = Res.GetString8();
+					results[208] = Res.GetString740();
 				}
 				else
 				{
 					string message = Res.GetString8();
 					string headerMsg = Res.GetString8();
-					// The mode depends on whether o[37] equals one fixed resource string.
-					string mode = (!(o[37] == Res.GetString45())) ? Res.GetString79() : Res.GetString62();
-					bool succeeded = QuoteCalculator.ComputeQuote(o[1], o[5], o[2], o[7], o[8], o[6], o[9], o[10], o[12], o[4], o[11], text, text2, mode, Res.GetString120(), o[38], ref num3, ref changeInDrSpeed, ref headerMsg, ref changeInDrSpeedInPct, ref message);
+					// The mode depends on whether input[37] equals one fixed resource string.
+					string mode = (!(input[37] == Res.GetString45())) ? Res.GetString79() : Res.GetString62();
+					bool succeeded = QuoteCalculator.ComputeQuote(input[1], input[5], input[2], input[7], input[8], input[6], input[9], input[10], input[12], input[4], input[11], text, text2, mode, Res.GetString120(), input[38], ref num3, ref changeInDrSpeed, ref headerMsg, ref changeInDrSpeedInPct, ref message);
 					// The second call replaces the success flag from the first call, so only the
 					// second call decides which output is written. Values changed through ref by
 					// the first call are the inputs to the second.
-					succeeded = QuoteCalculator.ComputeQuoteConverted(o[1], o[5], o[2], o[7], o[8], o[6], o[9], o[10], o[12], o[4], o[11], text, text2, mode, Res.GetString120(), o[38], ref num3, ref changeInDrSpeed, ref headerMsg, ref changeInDrSpeedInPct, ref message);
+					succeeded = QuoteCalculator.ComputeQuoteConverted(input[1], input[5], input[2], input[7], input[8], input[6], input[9], input[10], input[12], input[4], input[11], text, text2, mode, Res.GetString120(), input[38], ref num3, ref changeInDrSpeed, ref headerMsg, ref changeInDrSpeedInPct, ref message);
 					if (succeeded)
 					{
 						// Rounded to 2 places, for example 1.236 → 1.24. These strings use the
 						// current culture, unlike the other branch, which uses a fixed culture.
-						q[207] = Converter.ToString(Math.Round(changeInDrSpeed, 2));
-						q[208] = Math.Round(changeInDrSpeedInPct, 2).ToString();
-						q[209] = Math.Round(changeInDrSpeed, 2).ToString();
+						results[207] = Converter.ToString(Math.Round(changeInDrSpeed, 2));
+						results[208] = Math.Round(changeInDrSpeedInPct, 2).ToString();
+						results[209] = Math.Round(changeInDrSpeed, 2).ToString();
 					}
 					else if (changeInDrSpeed < 0.0)
 					{
-						q[207] = Res.GetString741();
-						q[208] = Res.GetString742();
-						q[209] = Res.GetString741();
+						results[207] = Res.GetString741();
+						results[208] = Res.GetString742();
+						results[209] = Res.GetString741();
 					}
 					else
 					{
-						q[207] = Res.GetString743();
-						q[208] = Res.GetString743();
-						q[209] = Res.GetString743();
+						results[207] = Res.GetString743();
+						results[208] = Res.GetString743();
+						results[209] = Res.GetString743();
 					}
 				}
 			}
 			else
 			{
 				string text3;
-				if (o[13] == Res.GetString21())
+				if (input[13] == Res.GetString21())
 				{
-					text3 = q[12];
+					text3 = results[12];
 				}
 				else
 				{
-					text3 = o[13];
+					text3 = input[13];
 				}
 				string text4;
-				if (o[14] == Res.GetString21())
+				if (input[14] == Res.GetString21())
 				{
-					text4 = q[13];
+					text4 = results[13];
 				}
 				else
 				{
-					text4 = o[14];
+					text4 = input[14];
 				}
 				double num6 = 0.4;
 				string s;
 				string s2;
-				if (o[5] == Res.GetString62())
+				if (input[5] == Res.GetString62())
 				{
 					s = Res.GetString8();
 					s2 = Res.GetString740();
@@ -4132,10 +4123,10 @@ namespace App
 				{
 					string message2 = Res.GetString8();
 					string headerMsg2 = Res.GetString8();
-					string mode2 = (!(o[37] == Res.GetString45())) ? Res.GetString79() : Res.GetString62();
-					// This branch takes several inputs from q instead of o, including q[0], and
-					// calls only ComputeQuote.
-					if (QuoteCalculator.ComputeQuote(o[1], o[5], o[2], q[14], q[15], o[6], q[1], q[0], q[8], o[4], q[2], text3, text4, mode2, Res.GetString120(), o[38], ref num6, ref changeInDrSpeed, ref headerMsg2, ref changeInDrSpeedInPct, ref message2))
+					string mode2 = (!(input[37] == Res.GetString45())) ? Res.GetString79() : Res.GetString62();
+					// This branch takes several inputs from results instead of input, including
+					// results[0], and calls only ComputeQuote.
+					if (QuoteCalculator.ComputeQuote(input[1], input[5], input[2], results[14], results[15], input[6], results[1], results[0], results[8], input[4], results[2], text3, text4, mode2, Res.GetString120(), input[38], ref num6, ref changeInDrSpeed, ref headerMsg2, ref changeInDrSpeedInPct, ref message2))
 					{
 						// A fixed culture makes the decimal separator the same whatever the
 						// machine's locale.
@@ -4156,11 +4147,10 @@ namespace App
 				}
 				// Slot 19 gets the percentage and slot 20 gets the absolute change, in the reverse
 				// order of the other branch.
-				q[19] = s2;
-				q[20] = s;
+				results[19] = s2;
+				results[20] = s;
 			}
-			flag = true;
-			return flag;
+			return true;
 		}
 
 		/// <summary>
