@@ -13,217 +13,213 @@ namespace App
     internal static class RuleEvaluator
     {
         /// <summary>
-        /// Checks the shared PageNames record. n selects the message language table (1 or 2) and m
-        /// selects the record row. Returns true when every check passes, and on failure leaves the
-        /// message in LookupTables.DefaultLabel.
+        /// Checks the shared PageNames record. language selects the message language table (1 or 2)
+        /// and row selects the record row. Returns true when every check passes, and on failure
+        /// leaves the message in LookupTables.DefaultLabel.
         /// </summary>
-        public static bool ApplyLimits(ref short m, ref short n)
+        public static bool ApplyLimits(ref short row, ref short language)
         {
-            bool flag = false;
-            // TriState.True converts to true, so flag starts as pass and any failed check sets it
-            // to false.
-            flag = Conversions.ToBoolean(TriState.True);
-            short num = ResultTables.Offset;
-            for (short num2 = 1; num2 <= num; num2++)
+            // passed starts true, and any failed check sets it to false.
+            bool passed = true;
+            short last = ResultTables.Offset;
+            for (short slot = 1; slot <= last; slot++)
             {
                 // Slots 28 to 30 are optional. The loop stops at the first empty required slot, so
                 // only one missing field is ever reported.
-                if (num2 != 28 & num2 != 29 & num2 != 30 && string.IsNullOrEmpty(OutputConfig.PageNames[num2]))
+                if (slot != 28 & slot != 29 & slot != 30 && string.IsNullOrEmpty(OutputConfig.PageNames[slot]))
                 {
-                    if (n == 1)
+                    if (language == 1)
                     {
-                        // The message wraps the field's label, taken from Records[n, m, slot], in
-                        // language-specific text.
-                        LookupTables.DefaultLabel = Resources.ResourceStrings.GetString98() + ResultTables.Records[n, m, num2] + Resources.ResourceStrings.GetString99();
+                        // The message wraps the field's label, taken from Records[language, row,
+                        // slot], in language-specific text.
+                        LookupTables.DefaultLabel = Resources.ResourceStrings.GetString98() + ResultTables.Records[language, row, slot] + Resources.ResourceStrings.GetString99();
                     }
-                    else if (n == 2)
+                    else if (language == 2)
                     {
-                        LookupTables.DefaultLabel = Resources.ResourceStrings.GetString100() + ResultTables.Records[n, m, num2] + Resources.ResourceStrings.GetString101();
+                        LookupTables.DefaultLabel = Resources.ResourceStrings.GetString100() + ResultTables.Records[language, row, slot] + Resources.ResourceStrings.GetString101();
                     }
-                    flag = Conversions.ToBoolean(TriState.False);
+                    passed = false;
                     break;
                 }
             }
-            // Converting true gives -1 here, so this tests for "still passing".
-            if (Conversions.ToInteger(flag) == -1)
+            if (passed)
             {
-                string text = OutputConfig.PageNames[2];
+                string geometry = OutputConfig.PageNames[2];
                 double low = 0.0;
                 double high = 0.0;
                 // The type in slot 2 sets the allowed range for slot 7, for example 160 to 2300
                 // for the first group. An unmatched type leaves high at 0, which skips the range
                 // check.
-                if (text == Resources.ResourceStrings.GetString63() || text == Resources.ResourceStrings.GetString64() || text == Resources.ResourceStrings.GetString65() || text == Resources.ResourceStrings.GetString66())
+                if (geometry == Resources.ResourceStrings.GetString63() || geometry == Resources.ResourceStrings.GetString64() || geometry == Resources.ResourceStrings.GetString65() || geometry == Resources.ResourceStrings.GetString66())
                 {
                     low = 160.0;
                     high = 2300.0;
                 }
-                else if (text == Resources.ResourceStrings.GetString67() || text == Resources.ResourceStrings.GetString68())
+                else if (geometry == Resources.ResourceStrings.GetString67() || geometry == Resources.ResourceStrings.GetString68())
                 {
                     low = 160.0;
                     high = 3800.0;
                 }
-                else if (text == Resources.ResourceStrings.GetString69() || text == Resources.ResourceStrings.GetString70())
+                else if (geometry == Resources.ResourceStrings.GetString69() || geometry == Resources.ResourceStrings.GetString70())
                 {
                     low = 200.0;
                     high = 8800.0;
                 }
-                else if (text == Resources.ResourceStrings.GetString71())
+                else if (geometry == Resources.ResourceStrings.GetString71())
                 {
                     low = 200.0;
                     high = 11800.0;
                 }
                 if (high > 0.0 && !(Conversions.ToDouble(OutputConfig.PageNames[7]) >= low & Conversions.ToDouble(OutputConfig.PageNames[7]) <= high))
                 {
-                    if (n == 1)
+                    if (language == 1)
                     {
                         LookupTables.DefaultLabel = Resources.ResourceStrings.GetString111();
                     }
-                    else if (n == 2)
+                    else if (language == 2)
                     {
                         LookupTables.DefaultLabel = Resources.ResourceStrings.GetString111();
                     }
-                    flag = Conversions.ToBoolean(TriState.False);
+                    passed = false;
                 }
             }
-            if (Conversions.ToInteger(flag) == -1)
+            if (passed)
             {
-                string text2 = OutputConfig.PageNames[5];
-                if (text2 == Resources.ResourceStrings.GetString62())
+                string finMaterial = OutputConfig.PageNames[5];
+                if (finMaterial == Resources.ResourceStrings.GetString62())
                 {
                     // The result is discarded, so this only throws when slot 6 cannot be parsed as
                     // a number.
                     double.Parse(OutputConfig.PageNames[6]);
                 }
-                else if (text2 != Resources.ResourceStrings.GetString112() && text2 != Resources.ResourceStrings.GetString113())
+                else if (finMaterial != Resources.ResourceStrings.GetString112() && finMaterial != Resources.ResourceStrings.GetString113())
                 {
-                    if (text2 == Resources.ResourceStrings.GetString84())
+                    if (finMaterial == Resources.ResourceStrings.GetString84())
                     {
                         // This option applies the fixed range 160 to 2300 to slot 7, whatever the
                         // type in slot 2.
                         if (!(Conversions.ToDouble(OutputConfig.PageNames[7]) >= 160.0 & Conversions.ToDouble(OutputConfig.PageNames[7]) <= 2300.0))
                         {
-                            if (n == 1)
+                            if (language == 1)
                             {
                                 LookupTables.DefaultLabel = Resources.ResourceStrings.GetString111();
                             }
-                            else if (n == 2)
+                            else if (language == 2)
                             {
                                 LookupTables.DefaultLabel = Resources.ResourceStrings.GetString111();
                             }
-                            flag = Conversions.ToBoolean(TriState.False);
+                            passed = false;
                         }
                     }
                     else
                     {
                         // Any option not listed above fails with the option message.
                         LookupTables.DefaultLabel = Resources.ResourceStrings.GetString114();
-                        flag = Conversions.ToBoolean(TriState.False);
+                        passed = false;
                     }
                 }
             }
-            return flag;
+            return passed;
         }
 
         /// <summary>
-        /// Same checks as ApplyLimits, but on the array m with n slots. q selects the language and
-        /// p the record row. A failed check leaves its message in o.
+        /// Same checks as ApplyLimits, but on the array record with count slots. language selects
+        /// the language and row the record row. A failed check leaves its message in message.
         /// </summary>
-        public static bool ValidateRecord(ref string[] m, short n, ref string o, ref short p, ref short q)
+        public static bool ValidateRecord(ref string[] record, short count, ref string message, ref short row, ref short language)
         {
-            bool result = false;
-            result = Conversions.ToBoolean(TriState.True);
+            bool result = true;
             // Tables are refilled first so that the Records labels used in messages are current.
             ResultTables.FillTables();
-            for (short num2 = 1; num2 <= n; num2++)
+            for (short slot = 1; slot <= count; slot++)
             {
                 // Slots 25, 26 and 28 to 33 are optional in this variant.
-                if (num2 != 25 && num2 != 26 && num2 != 28 && num2 != 29 && num2 != 30 && num2 != 31 && num2 != 32 && num2 != 33 && string.IsNullOrEmpty(m[num2]))
+                if (slot != 25 && slot != 26 && slot != 28 && slot != 29 && slot != 30 && slot != 31 && slot != 32 && slot != 33 && string.IsNullOrEmpty(record[slot]))
                 {
-                    if (q == 1)
+                    if (language == 1)
                     {
-                        o = Resources.ResourceStrings.GetString98() + ResultTables.Records[q, p, num2] + Resources.ResourceStrings.GetString99();
+                        message = Resources.ResourceStrings.GetString98() + ResultTables.Records[language, row, slot] + Resources.ResourceStrings.GetString99();
                     }
-                    else if (q == 2)
+                    else if (language == 2)
                     {
-                        o = Resources.ResourceStrings.GetString100() + ResultTables.Records[q, p, num2] + Resources.ResourceStrings.GetString101();
+                        message = Resources.ResourceStrings.GetString100() + ResultTables.Records[language, row, slot] + Resources.ResourceStrings.GetString101();
                     }
-                    result = Conversions.ToBoolean(TriState.False);
+                    result = false;
                     break;
                 }
             }
-            if (Conversions.ToInteger(result) == -1)
+            if (result)
             {
                 // Parsing uses the invariant culture; surrounding blanks, a sign and thousands
                 // separators are allowed.
-                double num3 = double.Parse(m[7], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture);
-                string printerName = m[2];
+                double length = double.Parse(record[7], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture);
+                string geometry = record[2];
                 double low = 0.0;
                 double high = 0.0;
-                if (printerName == Resources.ResourceStrings.GetString102() || printerName == Resources.ResourceStrings.GetString103() || printerName == Resources.ResourceStrings.GetString104() || printerName == Resources.ResourceStrings.GetString105())
+                if (geometry == Resources.ResourceStrings.GetString102() || geometry == Resources.ResourceStrings.GetString103() || geometry == Resources.ResourceStrings.GetString104() || geometry == Resources.ResourceStrings.GetString105())
                 {
                     // The lower bounds here are 200 for every type, unlike ApplyLimits.
                     low = 200.0;
                     high = 2300.0;
                 }
-                else if (printerName == Resources.ResourceStrings.GetString106() || printerName == Resources.ResourceStrings.GetString107())
+                else if (geometry == Resources.ResourceStrings.GetString106() || geometry == Resources.ResourceStrings.GetString107())
                 {
                     low = 200.0;
                     high = 3800.0;
                 }
-                else if (printerName == Resources.ResourceStrings.GetString108() || printerName == Resources.ResourceStrings.GetString109())
+                else if (geometry == Resources.ResourceStrings.GetString108() || geometry == Resources.ResourceStrings.GetString109())
                 {
                     low = 200.0;
                     high = 8800.0;
                 }
-                else if (printerName == Resources.ResourceStrings.GetString110())
+                else if (geometry == Resources.ResourceStrings.GetString110())
                 {
                     low = 200.0;
                     high = 11800.0;
                 }
-                if (high > 0.0 && !(num3 >= low && num3 <= high))
+                if (high > 0.0 && !(length >= low && length <= high))
                 {
-                    if (q == 1)
+                    if (language == 1)
                     {
-                        o = Resources.ResourceStrings.GetString111();
+                        message = Resources.ResourceStrings.GetString111();
                     }
-                    else if (q == 2)
+                    else if (language == 2)
                     {
-                        o = Resources.ResourceStrings.GetString111();
+                        message = Resources.ResourceStrings.GetString111();
                     }
-                    result = Conversions.ToBoolean(TriState.False);
+                    result = false;
                 }
             }
-            if (Conversions.ToInteger(result) == -1)
+            if (result)
             {
                 // Normalises one separator text to another before comparing slot 6 against the
                 // allowed values.
-                string text = Strings.Replace(m[6], Resources.ResourceStrings.GetString24(), Resources.ResourceStrings.GetString23(), 1, -1, CompareMethod.Binary);
-                string printerName2 = m[5];
-                bool attempt;
-                if (printerName2 == Resources.ResourceStrings.GetString62() || printerName2 == Resources.ResourceStrings.GetString112())
+                string thickness = Strings.Replace(record[6], Resources.ResourceStrings.GetString24(), Resources.ResourceStrings.GetString23(), 1, -1, CompareMethod.Binary);
+                string finMaterial = record[5];
+                bool allowed;
+                if (finMaterial == Resources.ResourceStrings.GetString62() || finMaterial == Resources.ResourceStrings.GetString112())
                 {
                     // A null result is replaced before the comparison, so this test never compares
                     // null.
-                    attempt = (text ?? Resources.ResourceStrings.GetString8()) == Resources.ResourceStrings.GetString85();
+                    allowed = (thickness ?? Resources.ResourceStrings.GetString8()) == Resources.ResourceStrings.GetString85();
                 }
-                else if (printerName2 == Resources.ResourceStrings.GetString113())
+                else if (finMaterial == Resources.ResourceStrings.GetString113())
                 {
-                    attempt = text == Resources.ResourceStrings.GetString115() || text == Resources.ResourceStrings.GetString116() || text == Resources.ResourceStrings.GetString117();
+                    allowed = thickness == Resources.ResourceStrings.GetString115() || thickness == Resources.ResourceStrings.GetString116() || thickness == Resources.ResourceStrings.GetString117();
                 }
-                else if (printerName2 == Resources.ResourceStrings.GetString84())
+                else if (finMaterial == Resources.ResourceStrings.GetString84())
                 {
-                    attempt = text == Resources.ResourceStrings.GetString85() || text == Resources.ResourceStrings.GetString116() || text == Resources.ResourceStrings.GetString118();
+                    allowed = thickness == Resources.ResourceStrings.GetString85() || thickness == Resources.ResourceStrings.GetString116() || thickness == Resources.ResourceStrings.GetString118();
                 }
                 else
                 {
                     // An unrecognised option always fails.
-                    attempt = false;
+                    allowed = false;
                 }
-                if (!attempt)
+                if (!allowed)
                 {
-                    o = Resources.ResourceStrings.GetString114();
-                    result = Conversions.ToBoolean(TriState.False);
+                    message = Resources.ResourceStrings.GetString114();
+                    result = false;
                 }
             }
             return result;
