@@ -10,11 +10,11 @@ namespace App
     internal class RateRecord
     {
         /// <summary>Temperature in °C.</summary>
-        public int Index;
+        public int Temperature;
         /// <summary>Density in kg/m³.</summary>
-        public double Multiplier;
+        public double Density;
         /// <summary>Specific heat in kJ/(kg·K).</summary>
-        public double DiscountFactor;
+        public double SpecificHeat;
     }
 
     /// <summary>
@@ -28,9 +28,9 @@ namespace App
 
         public static readonly List<RateRecord> Rates = Enumerable.Range(-15, 66).Select(t => new RateRecord
         {
-            Index = t,
-            Multiplier = Pressure / (GasConstant * (t + 273.15)),
-            DiscountFactor = SpecificHeat(t + 273.15) / 1000d,
+            Temperature = t,
+            Density = Pressure / (GasConstant * (t + 273.15)),
+            SpecificHeat = SpecificHeat(t + 273.15) / 1000d,
         }).ToList();
 
         /// <summary>

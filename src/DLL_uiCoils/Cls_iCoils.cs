@@ -665,27 +665,27 @@ namespace DLL_uiCoils
                     PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = Conversions.ToShort(1);
                     return PRC_20_10_SaveData_ColCList_Coil_ArrayReturn;
                 }
-                double pcArefl_cfl_add = double.Parse(pcpdtIn[16].Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()), CultureInfo.InvariantCulture);
-                double pcArefl_cvp_add = double.Parse(pcpdtIn[19].Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()), CultureInfo.InvariantCulture);
-                RateRecord temp = RateTable.Rates.SingleOrDefault(h => h.Index == (int)Math.Round(pcArefl_cfl_add));
-                if (temp == null)
+                double airInletTemperature = double.Parse(pcpdtIn[16].Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()), CultureInfo.InvariantCulture);
+                double airOutletTemperature = double.Parse(pcpdtIn[19].Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()), CultureInfo.InvariantCulture);
+                RateRecord air = RateTable.Rates.SingleOrDefault(h => h.Temperature == (int)Math.Round(airInletTemperature));
+                if (air == null)
                 {
                     pWarnIn = ResourceStrings.GetString37();
                     PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = Conversions.ToShort(1);
                     return PRC_20_10_SaveData_ColCList_Coil_ArrayReturn;
                 }
 
-                int int_result;
+                int sign;
                 if (pcpdtIn[1] == ResourceStrings.GetString38() || pcpdtIn[1] == ResourceStrings.GetString39())
                 {
-                    int_result = 1;
+                    sign = 1;
                 }
                 else
                 {
-                    int_result = -1;
+                    sign = -1;
                 }
 
-                FlowRef = Math.Round(double.Parse(pcpdtIn[20].Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()), CultureInfo.InvariantCulture) * temp.Multiplier * temp.DiscountFactor * (pcArefl_cvp_add - pcArefl_cfl_add) * int_result / 3600d, 0) * 1000d;
+                FlowRef = Math.Round(double.Parse(pcpdtIn[20].Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()), CultureInfo.InvariantCulture) * air.Density * air.SpecificHeat * (airOutletTemperature - airInletTemperature) * sign / 3600d, 0) * 1000d;
                 pcpsInitSt0[1] = FlowRef.ToString();
                 if (pcpdtIn[1] == ResourceStrings.GetString38() || pcpdtIn[1] == ResourceStrings.GetString39())
                 {
