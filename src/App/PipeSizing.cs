@@ -17,7 +17,7 @@ namespace App
         private static double[] outerDiameters = { 19.05, 22.22, 28.57, 34.92, 41.27, 53.97, 53.97 };
         private static double[] innerDiameters = { 15.87, 19.05, 22.22, 28.57, 34.92, 41.27, 41.27 };
         private static double[] spoolDiameters = { 15.87, 22.22, 28.57, 34.92, 41.27, 53.97, 53.97 };
-        private static Dictionary<string, double[]> _lubeWeightRanges = new Dictionary<string, double[]>()
+        private static Dictionary<string, double[]> primaryRanges = new Dictionary<string, double[]>()
             {
                 { ResourceStrings.GetString373(), new double[] { 0, 6, 11, 24, 44, 73, 157, Double.MaxValue } },
                 { ResourceStrings.GetString414(), new double[] { 0, 6, 11, 24, 44, 73, 157, Double.MaxValue } },
@@ -27,7 +27,7 @@ namespace App
                 { ResourceStrings.GetString850(), new double[] { 0, 5, 12, 25, 50, 77, 165, Double.MaxValue } },
                 { ResourceStrings.GetString364(), new double[] { 0, 5, 12, 25, 50, 77, 165, Double.MaxValue } },
             };
-        private static Dictionary<string, double[]> _oliWeightRanges = new Dictionary<string, double[]>()
+        private static Dictionary<string, double[]> secondaryRanges = new Dictionary<string, double[]>()
             {
                 { ResourceStrings.GetString373(), new double[] { 0, 5, 9, 20, 33, 53, 110, Double.MaxValue} },
                 { ResourceStrings.GetString414(), new double[] { 0, 5, 9, 20, 33, 53, 110, Double.MaxValue} },
@@ -41,7 +41,7 @@ namespace App
         private static int GetIndex(double value, double[] ranges)
         {
             // Bounds are inclusive on both sides, so a value exactly on a boundary takes the lower
-            // index. For example, 11 in the first lube table returns 1, not 2.
+            // index. For example, 11 in the first primary table returns 1, not 2.
             for (int i = 0; i < ranges.Length - 1; i++)
             {
                 if (ranges[i] <= value && value <= ranges[i + 1])
@@ -57,14 +57,14 @@ namespace App
         /// Returns null when the fluid key is unknown or the ratio fits no interval. Otherwise it
         /// returns {outer, inner} in millimetres.
         /// </summary>
-        public static double[] GetPrimaryRange(double rate, double lineSpeed, string lube_or_oli)
+        public static double[] GetPrimaryRange(double rate, double lineSpeed, string fluid)
         {
             double[] temp = null;
-            if (_lubeWeightRanges.ContainsKey(lube_or_oli))
+            if (primaryRanges.ContainsKey(fluid))
             {
                 // With rate 30 and lineSpeed 3, the ratio is 10, which gives index 1, so the
                 // result is {22.22, 19.05}.
-                var index = GetIndex(rate / lineSpeed, _lubeWeightRanges[lube_or_oli]);
+                var index = GetIndex(rate / lineSpeed, primaryRanges[fluid]);
                 if (index != -1)
                 {
                     temp = new double [] { outerDiameters[index], innerDiameters[index] };
@@ -72,13 +72,13 @@ namespace App
             }
             return temp;
         }
-        public static double[] GetSecondaryRange(double rate, double lineSpeed, string lube_or_oli)
+        public static double[] GetSecondaryRange(double rate, double lineSpeed, string fluid)
         {
             double[] temp = null;
             // The key is upper-cased before lookup, so table keys must match that casing.
-            if (_oliWeightRanges.ContainsKey(lube_or_oli.ToUpper()))
+            if (secondaryRanges.ContainsKey(fluid.ToUpper()))
             {
-                var index = GetIndex(rate / lineSpeed, _oliWeightRanges[lube_or_oli.ToUpper()]);
+                var index = GetIndex(rate / lineSpeed, secondaryRanges[fluid.ToUpper()]);
                 if (index != -1)
                 {
                     // The first element is always 0. Only the spool diameter is looked up.
@@ -91,40 +91,40 @@ namespace App
         /// <summary>
         /// Returns 0 when no catalog row leaves a positive remaining head.
         /// </summary>
-        public static double ComputeRequiredDiameter(double rate, double lineSpeed, double innerDiameter, double spoolDiameter, string lube_or_oli)
+        public static double ComputeRequiredDiameter(double flow, double roughness, double pipeLength, double availableDrop, string pipeType)
         {
             LookupTables.LoadExtended();
-            LookupTables.ExtendedRow[] select1 = LookupTables.ExtendedRows.Where(m => m.Factor != null && m.Surcharge == lube_or_oli).ToArray();
-            var select2 = select1.Select(m => 
+            LookupTables.ExtendedRow[] rows = LookupTables.ExtendedRows.Where(m => m.Factor != null && m.Surcharge == pipeType).ToArray();
+            var candidates = rows.Select(m => 
             { 
                 // The separator is replaced before parsing with the invariant culture, so the
                 // parse does not depend on the machine's locale.
-                double innerdiameter = double.Parse(m.Rate.Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()), CultureInfo.InvariantCulture); 
-                double wiresequence = double.Parse(m.Limit.Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()), CultureInfo.InvariantCulture); 
+                double outerDiameter = double.Parse(m.Rate.Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()), CultureInfo.InvariantCulture); 
+                double wallThickness = double.Parse(m.Limit.Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()), CultureInfo.InvariantCulture); 
                 // The wall thickness is subtracted from both sides, and millimetres are converted
                 // to metres.
-                double wirediameter = (innerdiameter - 2 * wiresequence) / 1000;
-                return new DiameterHeight<string, double>(m.Rate, spoolDiameter - 2 * GetNominalLength(rate, lineSpeed, wirediameter, innerDiameter / 1000));
+                double innerDiameter = (outerDiameter - 2 * wallThickness) / 1000;
+                return new DiameterHeight<string, double>(m.Rate, availableDrop - 2 * GetPressureDrop(flow, roughness, innerDiameter, pipeLength / 1000));
                 })
                 .Where(m => m.Height() > 0)
                 .ToList();
-            if (select2.Count == 0)
+            if (candidates.Count == 0)
             {
                 return 0;
             }
-            double minValue = select2.Select(m => m.Height()).Min();
-            var result = select2.Where(m => m.Height() == minValue).First().Diameter().Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24());
+            double minValue = candidates.Select(m => m.Height()).Min();
+            var result = candidates.Where(m => m.Height() == minValue).First().Diameter().Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24());
             return double.Parse(result, CultureInfo.InvariantCulture);
         }
-        private static double GetNominalLength(double rate, double lineSpeed, double innerDiameter, double spoolDiameter)
+        private static double GetPressureDrop(double flow, double roughness, double innerDiameter, double pipeLength)
         {
             // This term has the Hazen–Williams form, with flow to the power 1.852 over diameter to
             // the power 4.87.
-            double coilNetWeight = 10.674 * spoolDiameter * Math.Pow(rate / lineSpeed, 1.852) / Math.Pow(innerDiameter, 4.87);
-            double martensitWeight = Math.Pow(rate / innerDiameter, 2) / (2 * 9.81) * 1.260;
-            double coilWeight = (coilNetWeight + martensitWeight) * 9.8064 * 1.1;
+            double frictionHead = 10.674 * pipeLength * Math.Pow(flow / roughness, 1.852) / Math.Pow(innerDiameter, 4.87);
+            double velocityHead = Math.Pow(flow / innerDiameter, 2) / (2 * 9.81) * 1.260;
+            double pressureDrop = (frictionHead + velocityHead) * 9.8064 * 1.1;
 
-            return coilWeight;
+            return pressureDrop;
         }
 
     }
