@@ -198,10 +198,10 @@ namespace App
 
     internal class CoilParams
     {
-        public int Rows;
-        public double Height;
-        public double Depth;
-        public int Passes;
+        public int Temperature;
+        public double SpecificHeat;
+        public double Density;
+        public int GlycolPercent;
 
         public CoilParams()
         {
