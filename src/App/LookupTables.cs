@@ -68,7 +68,7 @@ namespace App
 			// The count is set before the rows are filled. Nothing reads the rows during this
 			// method, so the order does not matter here, but the count must match the highest
 			// index written.
-			HeaderCount = Converter.ToShort(4);
+			HeaderCount = 4;
 			HeaderRows[1].Code = Res.GetString120();
 			HeaderRows[2].Code = Res.GetString121();
 			HeaderRows[3].Code = Res.GetString122();
@@ -96,7 +96,7 @@ namespace App
 		/// </summary>
 		public static void LoadItems()
 		{
-			ItemCount = Converter.ToShort(15);
+			ItemCount = 15;
 			ItemRows[1].Code = Res.GetString38();
 			ItemRows[1].Description = Res.GetString45();
 			ItemRows[1].Kind = Res.GetString38();
@@ -314,7 +314,7 @@ namespace App
 		/// </summary>
 		public static void LoadUnits()
 		{
-			UnitCount = Converter.ToShort(3);
+			UnitCount = 3;
 			UnitRows[1].Code = Res.GetString38();
 			UnitRows[2].Code = Res.GetString45();
 			UnitRows[3].Code = Res.GetString39();
@@ -331,7 +331,7 @@ namespace App
 		/// </summary>
 		public static void LoadFrames()
 		{
-			FrameCount = Converter.ToShort(2);
+			FrameCount = 2;
 			FrameRows[1].Code = Res.GetString38();
 			FrameRows[2].Code = Res.GetString45();
 			FrameRows[1].Description = Res.GetString168();
@@ -345,7 +345,7 @@ namespace App
 		/// </summary>
 		public static void LoadSummaries()
 		{
-			SummaryCount = Converter.ToShort(4);
+			SummaryCount = 4;
 			SummaryRows[1].Code = Res.GetString38();
 			SummaryRows[1].Description = Res.GetString62();
 			SummaryRows[1].Kind = Res.GetString165();
@@ -386,7 +386,7 @@ namespace App
 			// CodeEntryCount is 319, which is not the same as the highest index written (318). Any
 			// loop that uses this count as an inclusive upper bound would reach past the end of
 			// the array.
-			CodeEntryCount = Converter.ToShort(319);
+			CodeEntryCount = 319;
 			CodeEntries[1].Description = Res.GetString181();
 			CodeEntries[1].Kind = Res.GetString38();
 			CodeEntries[1].Unit = Res.GetString182();
@@ -2555,7 +2555,7 @@ namespace App
 		public static void LoadDetails()
 		{
 			// DetailRows has 10 slots, so a count of 9 uses every slot except 0.
-			DetailCount = Converter.ToShort(9);
+			DetailCount = 9;
 			DetailRows[1].Code = Res.GetString38();
 			DetailRows[1].Description = Res.GetString63();
 			DetailRows[1].Kind = Res.GetString102();
@@ -2698,7 +2698,7 @@ namespace App
 		/// </summary>
 		public static void LoadRates()
 		{
-			RateCount = Converter.ToShort(3);
+			RateCount = 3;
 			RateRows[1].Code = Res.GetString38();
 			RateRows[1].Description = Res.GetString62();
 			RateRows[2].Code = Res.GetString45();
@@ -2713,7 +2713,7 @@ namespace App
 		/// </summary>
 		public static void LoadCodeRows()
 		{
-			CodeCount = Converter.ToShort(145);
+			CodeCount = 145;
 			CodeRows[1].Code = Res.GetString38();
 			CodeRows[1].Description = Res.GetString332();
 			CodeRows[2].Code = Res.GetString45();
@@ -3011,7 +3011,7 @@ namespace App
 		/// </summary>
 		public static void LoadParts()
 		{
-			PartCount = Converter.ToShort(4);
+			PartCount = 4;
 			PartRows[1].Code = Res.GetString38();
 			PartRows[1].Description = Res.GetString38();
 			PartRows[2].Code = Res.GetString45();
@@ -3024,7 +3024,7 @@ namespace App
 
 		public static void LoadCores()
 		{
-			CoreCount = Converter.ToShort(4);
+			CoreCount = 4;
 			CoreRows[1].Code = Res.GetString38();
 			CoreRows[1].Description = Res.GetString84();
 			CoreRows[2].Code = Res.GetString45();
@@ -3041,7 +3041,7 @@ namespace App
 		/// </summary>
 		public static void LoadExtras()
 		{
-			ExtraCount = Converter.ToShort(4);
+			ExtraCount = 4;
 			ExtraRows[1].Code = Res.GetString38();
 			ExtraRows[1].Description = Res.GetString85();
 			ExtraRows[2].Code = Res.GetString38();
@@ -3057,7 +3057,7 @@ namespace App
 		/// </summary>
 		public static void LoadMaterials()
 		{
-			MaterialCount = Converter.ToShort(3);
+			MaterialCount = 3;
 			MaterialRows[1].Code = Res.GetString38();
 			MaterialRows[1].Description = Res.GetString72();
 			MaterialRows[2].Code = Res.GetString45();
@@ -3072,7 +3072,7 @@ namespace App
 		/// </summary>
 		public static void LoadBoards()
 		{
-			BoardCount = Converter.ToShort(2);
+			BoardCount = 2;
 			BoardRows[1].Code = Res.GetString38();
 			BoardRows[1].Description = Res.GetString62();
 			BoardRows[2].Code = Res.GetString45();
@@ -3085,7 +3085,7 @@ namespace App
 		/// </summary>
 		public static void LoadZones()
 		{
-			ZoneCount = Converter.ToShort(3);
+			ZoneCount = 3;
 			ZoneRows[1].Code = Res.GetString38();
 			ZoneRows[1].Description = Res.GetString38();
 			ZoneRows[2].Code = Res.GetString45();
@@ -3102,7 +3102,7 @@ namespace App
 		public static void LoadExtended()
 		{
 			// ExtendedRows has 29 slots, so 23 rows leave room for more rows at indexes 24 to 28.
-			ExtendedCount = Converter.ToShort(23);
+			ExtendedCount = 23;
 			ExtendedRows[1].Code = Res.GetString25();
 			ExtendedRows[1].Description = Res.GetString21();
 			ExtendedRows[1].Kind = Res.GetString599();
@@ -3583,7 +3583,7 @@ namespace App
 		/// </summary>
 		public static void LoadSpecials()
 		{
-			SpecialCount = Converter.ToShort(3);
+			SpecialCount = 3;
 			SpecialRows[1].Code = Res.GetString38();
 			SpecialRows[1].Description = Res.GetString720();
 			SpecialRows[2].Code = Res.GetString45();
@@ -3599,7 +3599,7 @@ namespace App
 		/// </summary>
 		public static void LoadScale()
 		{
-			ScaleCount = Converter.ToShort(13);
+			ScaleCount = 13;
 			ScaleLevels[1] = 110.0;
 			ScaleLevels[2] = 160.0;
 			ScaleLevels[3] = 210.0;

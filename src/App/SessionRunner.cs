@@ -23,7 +23,7 @@ namespace App
             // folder.
             OutputConfig.ReportPath = ResourceStrings.GetString6() + Support.Format(DateAndTime.Now, ResourceStrings.GetString7());
             ResultTables.FillTables();
-            ResultTables.Counter = (short)1;
+            ResultTables.Counter = 1;
             // Level 2 applies only when values[31] equals the marker string; a null value is
             // compared as the default string and gives level 1.
             if (Operators.CompareString(values[31] ?? ResourceStrings.GetString8(), ResourceStrings.GetString848(), false) != 0)
@@ -69,8 +69,8 @@ namespace App
             LookupTables.LoadExtended();
             LookupTables.LoadSpecials();
 
-            // -1 is the success value here; any other result ends the session with false.
-            if (Operators.ConditionalCompareObjectEqual(LookupTables.BuildRecord(ref values, ref OutputConfig.PageNames, ref OutputConfig.StartCode), -1, false))
+            // A record that fails its checks ends the session with false.
+            if (LookupTables.BuildRecord(ref values, ref OutputConfig.PageNames, ref OutputConfig.StartCode))
             {
                 reportFile = OutputConfig.ReportPath + OutputConfig.ReportName;
                 firstLine = 1;
@@ -81,7 +81,7 @@ namespace App
                 OutputConfig.PageTitles = new string[OutputConfig.StepCode + 1];
                 string titlesFile = OutputConfig.ReportPath + ResourceStrings.GetString14();
                 // If the titles file cannot be read, result stays false.
-                if (Operators.ConditionalCompareObjectEqual(IniFile.ReadLinesFromFile(ref titlesFile, ref OutputConfig.PageTitles, ref OutputConfig.StepCode), -1, false))
+                if (IniFile.ReadLinesFromFile(ref titlesFile, ref OutputConfig.PageTitles, ref OutputConfig.StepCode))
                 {
                     if (OutputConfig.Level == 1)
                     {

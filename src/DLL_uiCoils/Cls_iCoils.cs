@@ -36,7 +36,7 @@ namespace DLL_uiCoils
             //Inicialization
             OutputConfig.ReportPath = ResourceStrings.GetString6() + Support.Format(DateAndTime.Now, ResourceStrings.GetString7(), FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1);
             ResultTables.FillTables();
-            ResultTables.Counter = Conversions.ToShort(1);
+            ResultTables.Counter = 1;
 
             string tempTipCartquemador = Strings.UCase(pInputData[28]);
             if (tempTipCartquemador == null)
@@ -45,7 +45,7 @@ namespace DLL_uiCoils
             }
             if (tempTipCartquemador == ResourceStrings.GetString9())
             {
-                OutputConfig.Level = Conversions.ToShort(1);
+                OutputConfig.Level = 1;
             }
             else
             {
@@ -56,31 +56,31 @@ namespace DLL_uiCoils
                 }
                 if (tempTipCartquemador2 == ResourceStrings.GetString10())
                 {
-                    OutputConfig.Level = Conversions.ToShort(2);
+                    OutputConfig.Level = 2;
                 }
                 else
                 {
-                    OutputConfig.Level = Conversions.ToShort(1);
+                    OutputConfig.Level = 1;
                 }
             }
 
             if (OutputConfig.Level == 1)
             {
-                OutputConfig.StartCode = Conversions.ToShort(30);
-                OutputConfig.EndCode = Conversions.ToShort(22);
-                OutputConfig.StepCode = Conversions.ToShort(22);
+                OutputConfig.StartCode = 30;
+                OutputConfig.EndCode = 22;
+                OutputConfig.StepCode = 22;
                 OutputConfig.ReportName = ResourceStrings.GetString11();
-                ResultTables.Offset = Conversions.ToShort(30);
-                ResultTables.Limit = Conversions.ToShort(32);
+                ResultTables.Offset = 30;
+                ResultTables.Limit = 32;
             }
             else
             {
                 OutputConfig.ReportName = ResourceStrings.GetString12();
-                OutputConfig.StartCode = Conversions.ToShort(42);
-                OutputConfig.EndCode = Conversions.ToShort(22);
-                OutputConfig.StepCode = Conversions.ToShort(50);
-                ResultTables.Offset = Conversions.ToShort(42);
-                ResultTables.Limit = Conversions.ToShort(32);
+                OutputConfig.StartCode = 42;
+                OutputConfig.EndCode = 22;
+                OutputConfig.StepCode = 50;
+                ResultTables.Offset = 42;
+                ResultTables.Limit = 32;
             }
 
             LookupTables.LoadDetails();
@@ -96,16 +96,16 @@ namespace DLL_uiCoils
             LookupTables.LoadSpecials();
             LookupTables.DefaultLabel = ResourceStrings.GetString13();
 
-            if (Conversions.ToInteger(LookupTables.BuildRecord(ref pInputData, ref OutputConfig.PageNames, ref OutputConfig.StartCode)) == -1)
+            if (LookupTables.BuildRecord(ref pInputData, ref OutputConfig.PageNames, ref OutputConfig.StartCode))
             {
                 string tempPathCartuchoFile2 = OutputConfig.ReportPath + OutputConfig.ReportName;
-                short tempDataIndex2 = Conversions.ToShort(1);
+                short tempDataIndex2 = 1;
                 IniFile.WriteLinesToFile(ref tempPathCartuchoFile2, ref OutputConfig.PageNames, ref tempDataIndex2, ref OutputConfig.StartCode);
                 string TempPath = OutputConfig.ReportPath + OutputConfig.ReportName;
                 ProcessRunner.RunScript(ref TempPath);
                 OutputConfig.PageTitles = new string[OutputConfig.StepCode + 1];
                 string tempPathCartuchoFile3 = OutputConfig.ReportPath + ResourceStrings.GetString14();
-                if (Conversions.ToInteger(IniFile.ReadLinesFromFile(ref tempPathCartuchoFile3, ref OutputConfig.PageTitles, ref OutputConfig.StepCode)) == -1)
+                if (IniFile.ReadLinesFromFile(ref tempPathCartuchoFile3, ref OutputConfig.PageTitles, ref OutputConfig.StepCode))
                 {
                     if (LookupTables.CopyRecords(ref pResult, ref OutputConfig.StepCode, ref OutputConfig.PageTitles))
                     {
@@ -340,8 +340,8 @@ namespace DLL_uiCoils
             string[] CldArray = new string[301];
             int tempForVar = 0;
 
-            bool DiaOKPagBegin = Conversions.ToBoolean(TriState.True);
-            if (Conversions.ToInteger(DiaOKPagBegin) == -1)
+            bool DiaOKPagBegin = true;
+            if (DiaOKPagBegin)
             {
                 C8DLL_OcultarMensajes(false);
                 //Obtenemos calculos del intercambiador
@@ -509,7 +509,7 @@ namespace DLL_uiCoils
                             CldArray[200 + cntr] = ResourceStrings.GetString27();
                         }
                     }
-                    if (!LookupTables.CalculateRow(Conversions.ToShort(1), ref OutputConfig.StartCode, ref pInputArray, ref OutputConfig.StepCode, ref CldArray))
+                    if (!LookupTables.CalculateRow(1, ref OutputConfig.StartCode, ref pInputArray, ref OutputConfig.StepCode, ref CldArray))
                     {
                         CldArray[207] = ResourceStrings.GetString28();
                         CldArray[208] = ResourceStrings.GetString28();
@@ -533,12 +533,12 @@ namespace DLL_uiCoils
                     }
                 }
 
-                funZero = Conversions.ToShort(0);
+                funZero = 0;
             }
             else
             {
                 pError = ResourceStrings.GetString29();
-                funZero = Conversions.ToShort(1);
+                funZero = 1;
             }
 
             string tempModelCode = pInputArray[2];
@@ -606,14 +606,14 @@ namespace DLL_uiCoils
 
             C8DLL_OcultarMensajes(false);
             LookupTables.LoadExtended();
-            short tempRowCount = Conversions.ToShort(0);
+            short tempRowCount = 0;
             double tubeSpan = 0d;
             bool gasEmpty = pcpdtIn[13] == ResourceStrings.GetString21() || pcpdtIn[13] == ResourceStrings.GetString8();
             bool liquidEmpty = pcpdtIn[14] == ResourceStrings.GetString21() || pcpdtIn[14] == ResourceStrings.GetString8();
             if (gasEmpty != liquidEmpty)
             {
                 pWarnIn = ResourceStrings.GetString31();
-                PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = Conversions.ToShort(1);
+                PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = 1;
                 return PRC_20_10_SaveData_ColCList_Coil_ArrayReturn;
             }
 
@@ -623,7 +623,7 @@ namespace DLL_uiCoils
                 if (pcpdtIn[1] == ResourceStrings.GetString8() || pcpdtIn[1] == ResourceStrings.GetString25() || pcpdtIn[2] == ResourceStrings.GetString8() || pcpdtIn[2] == ResourceStrings.GetString25())
                 {
                     pWarnIn = ResourceStrings.GetString32();
-                    PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = Conversions.ToShort(1);
+                    PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = 1;
                     return PRC_20_10_SaveData_ColCList_Coil_ArrayReturn;
                 }
                 calcMode = Tables.DimensionsCalcMode.Direct;
@@ -642,7 +642,7 @@ namespace DLL_uiCoils
             if (tubeSpan == 0d)
             {
                 pWarnIn = ResourceStrings.GetString34();
-                PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = Conversions.ToShort(1);
+                PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = 1;
                 return PRC_20_10_SaveData_ColCList_Coil_ArrayReturn;
             }
 
@@ -656,13 +656,13 @@ namespace DLL_uiCoils
                 if (pcpdtIn[16] == ResourceStrings.GetString25() || pcpdtIn[16] == ResourceStrings.GetString8())
                 {
                     pWarnIn = ResourceStrings.GetString35();
-                    PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = Conversions.ToShort(1);
+                    PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = 1;
                     return PRC_20_10_SaveData_ColCList_Coil_ArrayReturn;
                 }
                 if (pcpdtIn[19] == ResourceStrings.GetString25() || pcpdtIn[19] == ResourceStrings.GetString8())
                 {
                     pWarnIn = ResourceStrings.GetString36();
-                    PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = Conversions.ToShort(1);
+                    PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = 1;
                     return PRC_20_10_SaveData_ColCList_Coil_ArrayReturn;
                 }
                 double airInletTemperature = double.Parse(pcpdtIn[16].Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()), CultureInfo.InvariantCulture);
@@ -671,7 +671,7 @@ namespace DLL_uiCoils
                 if (air == null)
                 {
                     pWarnIn = ResourceStrings.GetString37();
-                    PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = Conversions.ToShort(1);
+                    PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = 1;
                     return PRC_20_10_SaveData_ColCList_Coil_ArrayReturn;
                 }
 
@@ -722,7 +722,7 @@ namespace DLL_uiCoils
                     if (tempRange == null)
                     {
                         pWarnIn = ResourceStrings.GetString43();
-                        PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = Conversions.ToShort(1);
+                        PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = 1;
                         return PRC_20_10_SaveData_ColCList_Coil_ArrayReturn;
                     }
                     if (gasDiameter == ResourceStrings.GetString8())
@@ -766,7 +766,7 @@ namespace DLL_uiCoils
                     if (tempMixture > 50d)
                     {
                         pWarnIn = ResourceStrings.GetString47();
-                        PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = Conversions.ToShort(1);
+                        PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = 1;
                         return PRC_20_10_SaveData_ColCList_Coil_ArrayReturn;
                     }
                     int tempMixtureStep = (int)Math.Round(tempMixture / 10d, 0) * 10;
@@ -774,7 +774,7 @@ namespace DLL_uiCoils
                     if (tempMassFlow == 0d)
                     {
                         pWarnIn = ResourceStrings.GetString48();
-                        PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = Conversions.ToShort(1);
+                        PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = 1;
                         return PRC_20_10_SaveData_ColCList_Coil_ArrayReturn;
                     }
                     double tempDensity = double.Parse(pcpdtIn[38].Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()), CultureInfo.InvariantCulture);
@@ -809,7 +809,7 @@ namespace DLL_uiCoils
                     if (tempPipeDiameter == 0d || QGL < 0.6)
                     {
                         pWarnIn = ResourceStrings.GetString49();
-                        PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = Conversions.ToShort(1);
+                        PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = 1;
                         return PRC_20_10_SaveData_ColCList_Coil_ArrayReturn;
                     }
                     pcpdtIn[13] = tempPipeDiameter.ToString() + ResourceStrings.GetString44() + pcpdtIn[38];
@@ -943,7 +943,7 @@ namespace DLL_uiCoils
                         tempCells[16] = tempDims != null ? tempDims.Pitch.ToString() : ResourceStrings.GetString27();
                         tempCells[17] = tempDims != null ? tempDims.FTA.ToString() : ResourceStrings.GetString27();
                         tempCells[18] = tempDims != null ? tempDims.FTB.ToString() : ResourceStrings.GetString27();
-                        if (!LookupTables.CalculateRow(Conversions.ToShort(2), ref OutputConfig.StartCode, ref tempRecord.Cells, ref OutputConfig.StepCode, ref tempCells))
+                        if (!LookupTables.CalculateRow(2, ref OutputConfig.StartCode, ref tempRecord.Cells, ref OutputConfig.StepCode, ref tempCells))
                         {
                             tempCells[19] = ResourceStrings.GetString51();
                         }
@@ -1156,13 +1156,13 @@ namespace DLL_uiCoils
             bool InsideFuncDiagInitCorrect;
             if (C8DLL_InitializacionHecha())
             {
-                InsideFuncDiagInitCorrect = Conversions.ToBoolean(TriState.True);
+                InsideFuncDiagInitCorrect = true;
             }
             else
             {
                 InsideFuncDiagInitCorrect = C8DLL_Inicializa_iDLL(Application.StartupPath, ref pError);
             }
-            if (Conversions.ToInteger(InsideFuncDiagInitCorrect) == -1)
+            if (InsideFuncDiagInitCorrect)
             {
                 if (Operators.ConditionalCompareObjectEqual(PRC_00_10_Activate_License(ref pInputData, ref pError), false, false))
                 {
@@ -1203,7 +1203,7 @@ namespace DLL_uiCoils
                 }
                 else if (pInputData[28] == ResourceStrings.GetString10()) //Cartucho B
                 {
-                    OutputConfig.Level = Conversions.ToShort(3);
+                    OutputConfig.Level = 3;
                     PRC_20_00_SaveData_ColCListFile(ref pInputData, ref pcLst1k4Array_F_01);
                     int tempTypeofCylinder = PRC_20_10_SaveData_ColCList_Coil_Array(ref pcLst1k4Array_F_02, ref pcLst1k4Array_F_01, ref pResult, ref pError, ref pcLstdt1Array);
                     if (tempTypeofCylinder == 0)
@@ -1281,15 +1281,15 @@ namespace DLL_uiCoils
                 tempLog = string.Concat(ResourceStrings.GetString57(), atempe, ResourceStrings.GetString55(), pInputArray[10], ResourceStrings.GetString55(), pInputArray[12], ResourceStrings.GetString58());
                 functionvoluminernovalue = QuoteCalculator.BuildCalculationRecord(atempe, ccDen, ccDense1, ccTint, ccPint, ref Longi, ref tempLog);
             }
-            if (Conversions.ToInteger(functionvoluminernovalue) == -1)
+            if (functionvoluminernovalue)
             {
                 pVolumenInterno = Longi;
             }
             else
             {
-                pVolumenInterno = Convert.ToDouble(0);
+                pVolumenInterno = 0d;
             }
-            var funZero = Conversions.ToShort(Conversions.ToInteger(functionvoluminernovalue) == -1 ? 0 : 1);
+            var funZero = Conversions.ToShort(functionvoluminernovalue ? 0 : 1);
             C8DLL_CalculoVolumenInternoReturn = funZero;
             return C8DLL_CalculoVolumenInternoReturn;
         }
@@ -1305,11 +1305,11 @@ namespace DLL_uiCoils
             string tempTunParam_gas_ol = null;
             bool tempTunParam_OD_ds;
 
-            double De = Convert.ToDouble(0);
-            double Di = Convert.ToDouble(0);
-            double Ds = Convert.ToDouble(0);
-            double Tint = Convert.ToDouble(0);
-            double Text = Convert.ToDouble(0);
+            double De = 0d;
+            double Di = 0d;
+            double Ds = 0d;
+            double Tint = 0d;
+            double Text = 0d;
             string tempsModo = pModo;
             if (tempsModo == null)
             {
@@ -1355,7 +1355,7 @@ namespace DLL_uiCoils
                 {
                     Tint = Conversions.ToDouble(Convert.ToDecimal(pInputArray[61]));
                     Text = Conversions.ToDouble(Convert.ToDecimal(pInputArray[60]));
-                    tempTunParam_OD_ds = Conversions.ToBoolean(TriState.True);
+                    tempTunParam_OD_ds = true;
                 }
                 else
                 {
@@ -1374,7 +1374,7 @@ namespace DLL_uiCoils
                         Di = Conversions.ToDouble(Convert.ToDecimal(pInputArray[8]));
                     }
                     De = Conversions.ToDouble(Convert.ToDecimal(pInputArray[7]));
-                    tempTunParam_OD_ds = Conversions.ToBoolean(TriState.False);
+                    tempTunParam_OD_ds = false;
                 }
             }
             else
@@ -1408,7 +1408,7 @@ namespace DLL_uiCoils
                 {
                     Tint = Conversions.ToDouble(Convert.ToDecimal(pInputArray[61]));
                     Text = Conversions.ToDouble(Convert.ToDecimal(pInputArray[60]));
-                    tempTunParam_OD_ds = Conversions.ToBoolean(TriState.True);
+                    tempTunParam_OD_ds = true;
                 }
                 else
                 {
@@ -1427,7 +1427,7 @@ namespace DLL_uiCoils
                         Di = Conversions.ToDouble(Convert.ToDecimal(pInputArray[8]));
                     }
                     De = Conversions.ToDouble(Convert.ToDecimal(pInputArray[7]));
-                    tempTunParam_OD_ds = Conversions.ToBoolean(TriState.False);
+                    tempTunParam_OD_ds = false;
                 }
             }
 
@@ -1441,7 +1441,7 @@ namespace DLL_uiCoils
             }
 
 
-            if (Conversions.ToInteger(functionNameReturnBool) == -1)
+            if (functionNameReturnBool)
             {
                 pDimensiones[1] = Convert.ToString(De);
                 pDimensiones[2] = Convert.ToString(Di);
@@ -1457,7 +1457,7 @@ namespace DLL_uiCoils
                 pDimensiones[4] = Convert.ToString(Tint);
                 pDimensiones[5] = Convert.ToString(Text);
             }
-            func_ret_val = Conversions.ToShort(Conversions.ToInteger(functionNameReturnBool) == -1 ? 0 : -1);
+            func_ret_val = Conversions.ToShort(functionNameReturnBool ? 0 : -1);
 
             return func_ret_val;
         }
@@ -1474,13 +1474,13 @@ namespace DLL_uiCoils
             string tempTunParam_liq_il = null;
             bool tempTunParam_OD_ds;
             double De;
-            double Di = Convert.ToDouble(0);
-            double Ds = Convert.ToDouble(0);
-            double Tint = Convert.ToDouble(0);
-            double Text = Convert.ToDouble(0);
+            double Di = 0d;
+            double Ds = 0d;
+            double Tint = 0d;
+            double Text = 0d;
             if (pInputArray[13] == ResourceStrings.GetString21() || pInputArray[14] == ResourceStrings.GetString21())
             {
-                C8DLLCalculoDimEntradaReturn = Conversions.ToShort(-1);
+                C8DLLCalculoDimEntradaReturn = -1;
             }
             else
             {
@@ -1527,7 +1527,7 @@ namespace DLL_uiCoils
                 {
                     Tint = Conversions.ToDouble(Convert.ToDecimal(pInputArray2[1]));
                     Text = Conversions.ToDouble(Convert.ToDecimal(pInputArray2[2]));
-                    tempTunParam_OD_ds = Conversions.ToBoolean(TriState.True);
+                    tempTunParam_OD_ds = true;
                 }
                 else
                 {
@@ -1546,7 +1546,7 @@ namespace DLL_uiCoils
                         Di = Conversions.ToDouble(Convert.ToDecimal(pInputArray[8]));
                     }
                     De = Conversions.ToDouble(Convert.ToDecimal(pInputArray[7]));
-                    tempTunParam_OD_ds = Conversions.ToBoolean(TriState.False);
+                    tempTunParam_OD_ds = false;
                 }
                 if (tempTunParam_OD_ds)
                 {
@@ -1557,7 +1557,7 @@ namespace DLL_uiCoils
                     functionNameReturnBool = QuoteCalculator.CalculateSheetLayout(tempString, tempTGeoParam_value_5, ref atempe, tempTunParam_gas_ol, tempTunParam_liq_il, ref De, ref Di, ref Ds, ref Tint, ref Text);
                 }
 
-                if (Conversions.ToInteger(functionNameReturnBool) == -1)
+                if (functionNameReturnBool)
                 {
                     pDimensiones[1] = Convert.ToString(De);
                     pDimensiones[2] = Convert.ToString(Di);
@@ -1573,7 +1573,7 @@ namespace DLL_uiCoils
                     pDimensiones[4] = Convert.ToString(Tint);
                     pDimensiones[5] = Convert.ToString(Text);
                 }
-                C8DLLCalculoDimEntradaReturn = Conversions.ToShort(Conversions.ToInteger(functionNameReturnBool) == -1 ? 0 : -1);
+                C8DLLCalculoDimEntradaReturn = Conversions.ToShort(functionNameReturnBool ? 0 : -1);
             }
             return C8DLLCalculoDimEntradaReturn;
         }
