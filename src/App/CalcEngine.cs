@@ -108,31 +108,31 @@ namespace App
 
             // Enum.Parse throws if request[1] is not a name or number of EC6CalcModalities. Modes
             // outside 1 to 6 keep the copied inputs unchanged.
-            int mode = Convert.ToInt32(Enum.Parse(typeof(EC6CalcModalities), request[1]));
+            EC6CalcModalities mode = (EC6CalcModalities)Enum.Parse(typeof(EC6CalcModalities), request[1]);
             switch (mode)
             {
-                case 1:
-                case 2:
+                case EC6CalcModalities.calcHeating:
+                case EC6CalcModalities.calcCooling:
                     request[32] = string.IsNullOrEmpty(inputs[32]) ? ResourceStrings.GetString8() : inputs[32];
                     request[33] = ResourceStrings.GetString8();
                     request[34] = ResourceStrings.GetString25();
                     break;
-                case 3:
+                case EC6CalcModalities.calcCondensing:
                     request[22] = Conversions.ToString(5);
                     request[34] = ResourceStrings.GetString25();
                     break;
-                case 4:
-                    // In mode 4, slot 13 takes the caller's slot 14 value.
+                case EC6CalcModalities.calcDirectExpansion:
+                    // In direct expansion, slot 13 takes the caller's slot 14 value.
                     request[13] = inputs[14];
                     request[22] = Conversions.ToString(5);
                     request[34] = ResourceStrings.GetString25();
                     break;
-                case 5:
+                case EC6CalcModalities.calcSteam:
                     request[22] = Conversions.ToString(5);
                     request[23] = ResourceStrings.GetString8();
                     request[34] = ResourceStrings.GetString25();
                     break;
-                case 6:
+                case EC6CalcModalities.calcPumpEvaporator:
                     request[22] = Conversions.ToString(5);
                     request[28] = ResourceStrings.GetString25();
                     request[29] = ResourceStrings.GetString25();

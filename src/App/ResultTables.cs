@@ -18,35 +18,35 @@ namespace App {
         /// </summary>
         public static void FillTables()
         {
-            short m;
-            // The upper bound 4 matches LoopBound and the second dimension of Records (5, indices
-            // 1 to 4). If you raise one, raise the others with it.
-            for (m = 1; m <= 4; m++)
+            short page;
+            // LoopBound matches the second dimension of Records (5, indices 1 to 4). If you raise
+            // one, raise the other with it.
+            for (page = 1; page <= LoopBound; page++)
             {
                 // Columns 1 to 23 of group 1 get the same labels for all four pages.
-                Records[1, m, 1] = ResourceStrings.GetString744();
-                Records[1, m, 2] = ResourceStrings.GetString745();
-                Records[1, m, 3] = ResourceStrings.GetString746();
-                Records[1, m, 4] = ResourceStrings.GetString747();
-                Records[1, m, 5] = ResourceStrings.GetString748();
-                Records[1, m, 6] = ResourceStrings.GetString749();
-                Records[1, m, 7] = ResourceStrings.GetString750();
-                Records[1, m, 8] = ResourceStrings.GetString751();
-                Records[1, m, 9] = ResourceStrings.GetString752();
-                Records[1, m, 10] = ResourceStrings.GetString753();
-                Records[1, m, 11] = ResourceStrings.GetString754();
-                Records[1, m, 12] = ResourceStrings.GetString755();
-                Records[1, m, 13] = ResourceStrings.GetString756();
-                Records[1, m, 14] = ResourceStrings.GetString757();
-                Records[1, m, 15] = ResourceStrings.GetString758();
-                Records[1, m, 16] = ResourceStrings.GetString759();
-                Records[1, m, 17] = ResourceStrings.GetString760();
-                Records[1, m, 18] = ResourceStrings.GetString761();
-                Records[1, m, 19] = ResourceStrings.GetString762();
-                Records[1, m, 20] = ResourceStrings.GetString763();
-                Records[1, m, 21] = ResourceStrings.GetString764();
-                Records[1, m, 22] = ResourceStrings.GetString765();
-                Records[1, m, 23] = ResourceStrings.GetString766();
+                Records[1, page, 1] = ResourceStrings.GetString744();
+                Records[1, page, 2] = ResourceStrings.GetString745();
+                Records[1, page, 3] = ResourceStrings.GetString746();
+                Records[1, page, 4] = ResourceStrings.GetString747();
+                Records[1, page, 5] = ResourceStrings.GetString748();
+                Records[1, page, 6] = ResourceStrings.GetString749();
+                Records[1, page, 7] = ResourceStrings.GetString750();
+                Records[1, page, 8] = ResourceStrings.GetString751();
+                Records[1, page, 9] = ResourceStrings.GetString752();
+                Records[1, page, 10] = ResourceStrings.GetString753();
+                Records[1, page, 11] = ResourceStrings.GetString754();
+                Records[1, page, 12] = ResourceStrings.GetString755();
+                Records[1, page, 13] = ResourceStrings.GetString756();
+                Records[1, page, 14] = ResourceStrings.GetString757();
+                Records[1, page, 15] = ResourceStrings.GetString758();
+                Records[1, page, 16] = ResourceStrings.GetString759();
+                Records[1, page, 17] = ResourceStrings.GetString760();
+                Records[1, page, 18] = ResourceStrings.GetString761();
+                Records[1, page, 19] = ResourceStrings.GetString762();
+                Records[1, page, 20] = ResourceStrings.GetString763();
+                Records[1, page, 21] = ResourceStrings.GetString764();
+                Records[1, page, 22] = ResourceStrings.GetString765();
+                Records[1, page, 23] = ResourceStrings.GetString766();
             }
             // Columns 24 to 27 differ by page. Pages 1 and 2 share columns 24 and 25 but differ in
             // 26 and 27. Pages 3 and 4 are identical in all four columns.
@@ -68,31 +68,31 @@ namespace App {
             Records[1, 4, 27] = ResourceStrings.GetString776();
             // Group 2 fills only columns 1 to 23. Its columns 24 and up stay null, as do columns
             // 28 to 42 of every group.
-            for (m = 1; m <= 4; m++)
+            for (page = 1; page <= LoopBound; page++)
             {
-                Records[2, m, 1] = ResourceStrings.GetString777();
-                Records[2, m, 2] = ResourceStrings.GetString778();
-                Records[2, m, 3] = ResourceStrings.GetString779();
-                Records[2, m, 4] = ResourceStrings.GetString780();
-                Records[2, m, 5] = ResourceStrings.GetString781();
-                Records[2, m, 6] = ResourceStrings.GetString782();
-                Records[2, m, 7] = ResourceStrings.GetString783();
-                Records[2, m, 8] = ResourceStrings.GetString784();
-                Records[2, m, 9] = ResourceStrings.GetString785();
-                Records[2, m, 10] = ResourceStrings.GetString786();
-                Records[2, m, 11] = ResourceStrings.GetString787();
-                Records[2, m, 12] = ResourceStrings.GetString788();
-                Records[2, m, 13] = ResourceStrings.GetString789();
-                Records[2, m, 14] = ResourceStrings.GetString790();
-                Records[2, m, 15] = ResourceStrings.GetString791();
-                Records[2, m, 16] = ResourceStrings.GetString792();
-                Records[2, m, 17] = ResourceStrings.GetString793();
-                Records[2, m, 18] = ResourceStrings.GetString794();
-                Records[2, m, 19] = ResourceStrings.GetString795();
-                Records[2, m, 20] = ResourceStrings.GetString796();
-                Records[2, m, 21] = ResourceStrings.GetString797();
-                Records[2, m, 22] = ResourceStrings.GetString798();
-                Records[2, m, 23] = ResourceStrings.GetString799();
+                Records[2, page, 1] = ResourceStrings.GetString777();
+                Records[2, page, 2] = ResourceStrings.GetString778();
+                Records[2, page, 3] = ResourceStrings.GetString779();
+                Records[2, page, 4] = ResourceStrings.GetString780();
+                Records[2, page, 5] = ResourceStrings.GetString781();
+                Records[2, page, 6] = ResourceStrings.GetString782();
+                Records[2, page, 7] = ResourceStrings.GetString783();
+                Records[2, page, 8] = ResourceStrings.GetString784();
+                Records[2, page, 9] = ResourceStrings.GetString785();
+                Records[2, page, 10] = ResourceStrings.GetString786();
+                Records[2, page, 11] = ResourceStrings.GetString787();
+                Records[2, page, 12] = ResourceStrings.GetString788();
+                Records[2, page, 13] = ResourceStrings.GetString789();
+                Records[2, page, 14] = ResourceStrings.GetString790();
+                Records[2, page, 15] = ResourceStrings.GetString791();
+                Records[2, page, 16] = ResourceStrings.GetString792();
+                Records[2, page, 17] = ResourceStrings.GetString793();
+                Records[2, page, 18] = ResourceStrings.GetString794();
+                Records[2, page, 19] = ResourceStrings.GetString795();
+                Records[2, page, 20] = ResourceStrings.GetString796();
+                Records[2, page, 21] = ResourceStrings.GetString797();
+                Records[2, page, 22] = ResourceStrings.GetString798();
+                Records[2, page, 23] = ResourceStrings.GetString799();
             }
             // Summary uses only page 1 of groups 1 and 2, each with the same 19 labels. Slots 18
             // and 19 reuse the strings from columns 13 and 14 of the group 2 records, so editing
