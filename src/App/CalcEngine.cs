@@ -63,7 +63,7 @@ namespace App
         {
             // Index 0 stays null; positions 1 to 40 mirror the caller's inputs.
             string[] request = new string[41];
-            double amount = 0.0;
+            double volume = 0.0;
             string record = null;
 
             CopyInputs(request, inputs);
@@ -72,7 +72,7 @@ namespace App
             Array requestArray = request;
             Array resultArray = null;
             // A nonzero status returns at once, leaving outputs untouched and without the appended
-            // amount.
+            // volume.
             int status = core.CalculateFromArray(ref requestArray, ref resultArray);
             if (status != 0)
             {
@@ -87,13 +87,13 @@ namespace App
                 outputs[index] = (string)resultArray.GetValue(index);
             }
 
-            bool recorded = QuoteCalculator.BuildCalculationRecord(request[8], request[10], request[7], request[12], request[2], ref amount, ref record);
+            bool recorded = QuoteCalculator.BuildCalculationRecord(request[8], request[10], request[7], request[12], request[2], ref volume, ref record);
 
-            // One extra slot is appended for the quote amount, or the fallback string when no
+            // One extra slot is appended for the internal volume, or the fallback string when no
             // record could be built.
             Array.Resize(ref outputs, outputs.Length + 1);
             outputs[outputs.Length - 1] = recorded
-                ? Conversions.ToString(amount)
+                ? Conversions.ToString(volume)
                 : ResourceStrings.GetString26();
 
             return 0;

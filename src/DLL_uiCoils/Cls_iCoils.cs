@@ -188,8 +188,8 @@ namespace DLL_uiCoils
                     {
                         string tempString = null;
                         tempString = pAppPath + ResourceStrings.GetString17();
-                        int tempForVar = ((_C8DLLPublic)C8DLLObject).Init(tempString, strDataFilePath, EC6Languages.lngEnglish);
-                        if (tempForVar == 0)
+                        int status = ((_C8DLLPublic)C8DLLObject).Init(tempString, strDataFilePath, EC6Languages.lngEnglish);
+                        if (status == 0)
                         {
                             C8DLL_InicializaReturn = true;
                         }
@@ -242,15 +242,15 @@ namespace DLL_uiCoils
                     {
                         string tempString = null;
                         tempString = pAppPath + ResourceStrings.GetString17();
-                        int tempForVar = ((_C8DLLPublic)C8DLLObject).Init(tempString, strDataFilePath, EC6Languages.lngEnglish);
-                        if (tempForVar == 0)
+                        int status = ((_C8DLLPublic)C8DLLObject).Init(tempString, strDataFilePath, EC6Languages.lngEnglish);
+                        if (status == 0)
                         {
                             C8DLL_InicializaReturn = true;
                         }
                         else
                         {
                             C8DLL_InicializaReturn = false;
-                            pError = ResourceStrings.GetString18() + Conversions.ToString(tempForVar) + ResourceStrings.GetString19();
+                            pError = ResourceStrings.GetString18() + Conversions.ToString(status) + ResourceStrings.GetString19();
                         }
                     }
                     else
@@ -287,9 +287,7 @@ namespace DLL_uiCoils
         //Libera el dll
         public Int16 C8DLL_LiberaDLL()
         {
-            Int16 C8DLL_LiberaDLLReturn = 0;
-            C8DLL_LiberaDLLReturn = C8DLLObject.DllRelease();
-            return C8DLL_LiberaDLLReturn;
+            return C8DLLObject.DllRelease();
         }
 
         //Cierra el dll
@@ -299,8 +297,8 @@ namespace DLL_uiCoils
 
 	        if (C8DLLObject.InitializationDone)
             {
-                var tempForVar = C8DLLObject.DllRelease();
-                if (tempForVar == 0)
+                var status = C8DLLObject.DllRelease();
+                if (status == 0)
                 {
                     C8DLL_CierraDLLReturn = true;
                 }
@@ -326,7 +324,7 @@ namespace DLL_uiCoils
         private short PRC_20_10_SaveData_ColCListFile(ref string[] pInputArray, ref string[] pOutputArray, ref string pError, ref string[] pDimArray)
         {
             short PRC_20_10_SaveData_ColCListFileReturn = 0;
-            short funZero = 0;
+            short result = 0;
             double Vi = 0;
             string[] tArray2 = new string[7];
 
@@ -338,7 +336,7 @@ namespace DLL_uiCoils
             }
 
             string[] CldArray = new string[301];
-            int tempForVar = 0;
+            int status = 0;
 
             bool DiaOKPagBegin = true;
             if (DiaOKPagBegin)
@@ -377,8 +375,8 @@ namespace DLL_uiCoils
                         }
                         Array tempInArray = pInputArray;
                         Array tempOutArray = CldArray;
-                        tempForVar = C8DLLObject.CalculateFromArray(ref tempInArray, ref tempOutArray);
-                        if (tempForVar == 0)
+                        status = C8DLLObject.CalculateFromArray(ref tempInArray, ref tempOutArray);
+                        if (status == 0)
                         {
                             string tempModality = pInputArray[1];
                             if (tempModality == Conversions.ToString((int)EC6CalcModalities.calcHeating))
@@ -434,7 +432,7 @@ namespace DLL_uiCoils
 
                     Array tempInArray2 = pInputArray;
                     Array tempOutArray2 = CldArray;
-                    tempForVar = C8DLLObject.CalculateFromArray(ref tempInArray2, ref tempOutArray2);
+                    status = C8DLLObject.CalculateFromArray(ref tempInArray2, ref tempOutArray2);
                     for (int i = 0; i < tempOutArray2.Length; i++)
                     {
                         string tempFieldStr = (string)tempOutArray2.GetValue(i);
@@ -470,22 +468,22 @@ namespace DLL_uiCoils
                     pInputArray[14] = pInputArray[14].Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24());
                     Array tempInArray3 = pInputArray;
                     Array tempOutArray3 = CldArray;
-                    tempForVar = C8DLLObject.CalculateFromArray(ref tempInArray3, ref tempOutArray3);
+                    status = C8DLLObject.CalculateFromArray(ref tempInArray3, ref tempOutArray3);
                     for (int i = 0; i < tempOutArray3.Length; i++)
                     {
                         CldArray[i] = (string)tempOutArray3.GetValue(i);
                     }
                 }
 
-                if (tempForVar != 0)
+                if (status != 0)
                 {
-                    pError = ResourceStrings.GetString18() + Conversions.ToString(tempForVar) + ResourceStrings.GetString19();
+                    pError = ResourceStrings.GetString18() + Conversions.ToString(status) + ResourceStrings.GetString19();
                 }
                 else
                 {
                     pError = ResourceStrings.GetString25();
-                    tempForVar = C8DLL_CalculoVolumenInterno(ref pInputArray, ref CldArray, ref Vi, ResourceStrings.GetString9());
-                    if (tempForVar == 0)
+                    status = C8DLL_CalculoVolumenInterno(ref pInputArray, ref CldArray, ref Vi, ResourceStrings.GetString9());
+                    if (status == 0)
                     {
                         CldArray[200] = Vi.ToString(NumberFormatInfo.InvariantInfo);
                     }
@@ -493,9 +491,9 @@ namespace DLL_uiCoils
                     {
                         CldArray[200] = ResourceStrings.GetString26();
                     }
-                    tempForVar = C8DLL_CalculoDimensiones(ref pInputArray, ref CldArray, ref tArray2, ResourceStrings.GetString9());
+                    status = C8DLL_CalculoDimensiones(ref pInputArray, ref CldArray, ref tArray2, ResourceStrings.GetString9());
                     short cntr;
-                    if (tempForVar == 0)
+                    if (status == 0)
                     {
                         for (cntr = 1; cntr <= 6; cntr++)
                         {
@@ -533,12 +531,12 @@ namespace DLL_uiCoils
                     }
                 }
 
-                funZero = 0;
+                result = 0;
             }
             else
             {
                 pError = ResourceStrings.GetString29();
-                funZero = 1;
+                result = 1;
             }
 
             string tempModelCode = pInputArray[2];
@@ -568,7 +566,7 @@ namespace DLL_uiCoils
             pOutputArray[34] = Math.Round(tempLoadRate1, 2).ToString(CultureInfo.InvariantCulture);
             pOutputArray[35] = Math.Round(tempLoadRate2, 2).ToString(CultureInfo.InvariantCulture);
 
-            PRC_20_10_SaveData_ColCListFileReturn = funZero;
+            PRC_20_10_SaveData_ColCListFileReturn = result;
             return PRC_20_10_SaveData_ColCListFileReturn;
         }
 
@@ -584,7 +582,6 @@ namespace DLL_uiCoils
             short PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = 0;
 
             double QGL = 0.9;
-            short DiaZero = 0;
             double Vi = 0;
             string[] pcLstdt1Array = new string[301];
             CalcKind calcKind;
@@ -975,7 +972,7 @@ namespace DLL_uiCoils
                             if (PRC_20_10_SaveData_ColCList_Coil_Array(ref pcpdtIn, ref pcpsInitSt0, ref tempRecalc, ref pWarnIn, ref pcpdtInt) == 0)
                             {
                                 pcpdtOut = tempRecalc.Where(h => h == null || Math.Abs(double.Parse(h.Split(new char[] { ';' })[5], cEnglishCultureInfo) - tempTarget) <= 1d).ToArray();
-                                PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = DiaZero;
+                                PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = 0;
                                 return PRC_20_10_SaveData_ColCList_Coil_ArrayReturn;
                             }
                         }
@@ -1056,8 +1053,7 @@ namespace DLL_uiCoils
                 pcpdtOut = tempLines.ToArray();
             }
 
-            DiaZero = 0;
-            PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = DiaZero;
+            PRC_20_10_SaveData_ColCList_Coil_ArrayReturn = 0;
             return PRC_20_10_SaveData_ColCList_Coil_ArrayReturn;
         }
 
@@ -1075,56 +1071,52 @@ namespace DLL_uiCoils
         //11/08/2022 Listas de desplegable
         public short C8DLL_ListaGeometrias(EC6CalcModalities pModality, ref string[] pOutputArray)
         {
-            short short_result = 0;
+            short status = 0;
             Array pcdvArray_In = pOutputArray;
-            short_result = C8DLLObject.GeometriesList(pModality, ref pcdvArray_In);
+            status = C8DLLObject.GeometriesList(pModality, ref pcdvArray_In);
             pOutputArray= pcdvArray_In.OfType<object>().Select(h=> { return h.ToString(); }).ToArray();
-            return short_result;
+            return status;
         }
 
         // 01/09/2022 Materiales coil
         public short C8DLL_ListaMateriales(ref string[] pOutputArray)
         {
-            short short_result = 0;
+            short status = 0;
             Array pcdvArray_In = pOutputArray;
-            short_result = C8DLLObject.MaterialsList(ref pcdvArray_In);
+            status = C8DLLObject.MaterialsList(ref pcdvArray_In);
             pOutputArray = pcdvArray_In.OfType<object>().Select(h => { return h.ToString(); }).ToArray();
-            return short_result;
+            return status;
         }
 
         //11/08/2022 Lsita de colectores
         public short C8DLL_ListaColectores(ref string[] pOutputArray)
         {
-            short short_result = 0;
+            short status = 0;
             Array pcdvArray_In = pOutputArray;
-            short_result = Conversions.ToShort(C8DLLObject.ManifoldsList(ref pcdvArray_In));
+            status = Conversions.ToShort(C8DLLObject.ManifoldsList(ref pcdvArray_In));
             pOutputArray = pcdvArray_In.OfType<object>().Select(h => { return h.ToString(); }).ToArray();
-            return short_result;
+            return status;
         }
 
         //11/08/2022 Lista de fluidos
         public short C8DLL_ListaFluidos(EC6FluidTypes pFluidType, ref string[] pOutputArray)
         {
-            short short_result = 0;
+            short status = 0;
             Array pcdvArray_In = pOutputArray;
-            short_result = C8DLLObject.FluidsList(pFluidType, ref pcdvArray_In);
+            status = C8DLLObject.FluidsList(pFluidType, ref pcdvArray_In);
             pOutputArray = pcdvArray_In.OfType<object>().Select(h => { return h.ToString(); }).ToArray();
-            return short_result;
+            return status;
         }
 
         //Avisos
         public short C8DLL_TieneAvisos()
         {
-            short C8DLL_TieneAvisosReturn = 0;
-            C8DLL_TieneAvisosReturn = C8DLLObject.HasWarnings();
-            return C8DLL_TieneAvisosReturn;
+            return C8DLLObject.HasWarnings();
         }
 
         public string C8DLL_ObtenAviso(short pContador)
         {
-            string C8DLL_ObtenAvisoReturn = null;
-            C8DLL_ObtenAvisoReturn = Conversions.ToString(C8DLLObject.GetWarning(pContador));
-            return C8DLL_ObtenAvisoReturn;
+            return Conversions.ToString(C8DLLObject.GetWarning(pContador));
         }
 
         /// <summary>
@@ -1172,7 +1164,7 @@ namespace DLL_uiCoils
                 if (pInputData[28] == ResourceStrings.GetString9()) //Cartucho A
                 {
                     C8DLL_OcultarMensajes(false);
-                    int tempTypeofCylinder = PRC_20_10_SaveData_ColCListFile(ref pcLst1k4Array_F_02, ref pResult, ref pError, ref pcLstdt1Array);
+                    int calcStatus = PRC_20_10_SaveData_ColCListFile(ref pcLst1k4Array_F_02, ref pResult, ref pError, ref pcLstdt1Array);
                     if (pResult[21] != null && pResult[21].Contains(ResourceStrings.GetString54()))
                     {
                         pResult[21] = pResult[21].Split(new char[] { '[' })[0].Trim();
@@ -1190,9 +1182,9 @@ namespace DLL_uiCoils
                         }
                     }
 
-                    if (tempTypeofCylinder != 0)
+                    if (calcStatus != 0)
                     {
-                        pError = string.Concat(ResourceStrings.GetString18(), Conversions.ToString(tempTypeofCylinder), ResourceStrings.GetString55(), pError, ResourceStrings.GetString19());
+                        pError = string.Concat(ResourceStrings.GetString18(), Conversions.ToString(calcStatus), ResourceStrings.GetString55(), pError, ResourceStrings.GetString19());
                         C8DLL_CalculateReturn = false;
                     }
                     else
@@ -1205,16 +1197,16 @@ namespace DLL_uiCoils
                 {
                     OutputConfig.Level = 3;
                     PRC_20_00_SaveData_ColCListFile(ref pInputData, ref pcLst1k4Array_F_01);
-                    int tempTypeofCylinder = PRC_20_10_SaveData_ColCList_Coil_Array(ref pcLst1k4Array_F_02, ref pcLst1k4Array_F_01, ref pResult, ref pError, ref pcLstdt1Array);
-                    if (tempTypeofCylinder == 0)
+                    int calcStatus = PRC_20_10_SaveData_ColCList_Coil_Array(ref pcLst1k4Array_F_02, ref pcLst1k4Array_F_01, ref pResult, ref pError, ref pcLstdt1Array);
+                    if (calcStatus == 0)
                     {
                         pError = ResourceStrings.GetString25();
                     }
                     else
                     {
-                        pError = string.Concat(ResourceStrings.GetString18(), Conversions.ToString(tempTypeofCylinder), ResourceStrings.GetString55(), pError, ResourceStrings.GetString19());
+                        pError = string.Concat(ResourceStrings.GetString18(), Conversions.ToString(calcStatus), ResourceStrings.GetString55(), pError, ResourceStrings.GetString19());
                     }
-                    C8DLL_CalculateReturn = tempTypeofCylinder == 0;
+                    C8DLL_CalculateReturn = calcStatus == 0;
                 }
                 else
                 {
@@ -1251,8 +1243,8 @@ namespace DLL_uiCoils
         public short C8DLL_CalculoVolumenInterno(ref string[] pInputArray, ref string[] pOutputArray, ref double pVolumenInterno, string pModo)
         {
             short C8DLL_CalculoVolumenInternoReturn = 0;
-            bool functionvoluminernovalue;
-            double Longi = 0;
+            bool recorded;
+            double volume = 0;
             string atempe = null;
             string tempLog;
             string tempString = pModo;
@@ -1269,7 +1261,7 @@ namespace DLL_uiCoils
                 ccTint = pInputArray[12];
                 ccPint = pInputArray[2];
                 tempLog = string.Concat(ResourceStrings.GetString57(), atempe, ResourceStrings.GetString55(), pInputArray[10], ResourceStrings.GetString55(), pInputArray[12], ResourceStrings.GetString58());
-                functionvoluminernovalue = QuoteCalculator.BuildCalculationRecord(atempe, ccDen, ccDense1, ccTint, ccPint, ref Longi, ref tempLog);
+                recorded = QuoteCalculator.BuildCalculationRecord(atempe, ccDen, ccDense1, ccTint, ccPint, ref volume, ref tempLog);
             }
             else
             {
@@ -1279,25 +1271,23 @@ namespace DLL_uiCoils
                 ccTint = pOutputArray[8];
                 ccPint = pInputArray[2];
                 tempLog = string.Concat(ResourceStrings.GetString57(), atempe, ResourceStrings.GetString55(), pInputArray[10], ResourceStrings.GetString55(), pInputArray[12], ResourceStrings.GetString58());
-                functionvoluminernovalue = QuoteCalculator.BuildCalculationRecord(atempe, ccDen, ccDense1, ccTint, ccPint, ref Longi, ref tempLog);
+                recorded = QuoteCalculator.BuildCalculationRecord(atempe, ccDen, ccDense1, ccTint, ccPint, ref volume, ref tempLog);
             }
-            if (functionvoluminernovalue)
+            if (recorded)
             {
-                pVolumenInterno = Longi;
+                pVolumenInterno = volume;
             }
             else
             {
                 pVolumenInterno = 0d;
             }
-            var funZero = Conversions.ToShort(functionvoluminernovalue ? 0 : 1);
-            C8DLL_CalculoVolumenInternoReturn = funZero;
+            C8DLL_CalculoVolumenInternoReturn = Conversions.ToShort(recorded ? 0 : 1);
             return C8DLL_CalculoVolumenInternoReturn;
         }
 
         public short C8DLL_CalculoDimensiones(ref string[] pInputArray, ref string[] pOutputArray, ref string[] pDimensiones, string pModo)
         {
-            short func_ret_val = 0;
-            bool functionNameReturnBool;
+            bool laidOut;
             string atempe = null;
             string tempString = null;
             string tempTunSt = null;
@@ -1433,15 +1423,15 @@ namespace DLL_uiCoils
 
             if (tempTunParam_OD_ds)
             {
-                functionNameReturnBool = QuoteCalculator.CalculateLargeSheetLayout(tempString, tempTunSt, tempString3, atempe, tempTunParam_gas_ol, ref De, ref Di, ref Ds, ref Tint, ref Text);
+                laidOut = QuoteCalculator.CalculateLargeSheetLayout(tempString, tempTunSt, tempString3, atempe, tempTunParam_gas_ol, ref De, ref Di, ref Ds, ref Tint, ref Text);
             }
             else
             {
-                functionNameReturnBool = QuoteCalculator.CalculateSheetLayout(tempString, tempTunSt, ref tempString3, atempe, tempTunParam_gas_ol, ref De, ref Di, ref Ds, ref Tint, ref Text);
+                laidOut = QuoteCalculator.CalculateSheetLayout(tempString, tempTunSt, ref tempString3, atempe, tempTunParam_gas_ol, ref De, ref Di, ref Ds, ref Tint, ref Text);
             }
 
 
-            if (functionNameReturnBool)
+            if (laidOut)
             {
                 pDimensiones[1] = Convert.ToString(De);
                 pDimensiones[2] = Convert.ToString(Di);
@@ -1457,15 +1447,13 @@ namespace DLL_uiCoils
                 pDimensiones[4] = Convert.ToString(Tint);
                 pDimensiones[5] = Convert.ToString(Text);
             }
-            func_ret_val = Conversions.ToShort(functionNameReturnBool ? 0 : -1);
-
-            return func_ret_val;
+            return Conversions.ToShort(laidOut ? 0 : -1);
         }
 
         public short C8DLL_CalculoDimensionesEntrada(ref string[] pInputArray, ref string[] pInputArray2, ref string[] pDimensiones)
         {
             short C8DLLCalculoDimEntradaReturn = 0;
-            bool functionNameReturnBool;
+            bool laidOut;
             string atempe;
             string tempTGeoParam_value_3;
             string tempString = null;
@@ -1550,14 +1538,14 @@ namespace DLL_uiCoils
                 }
                 if (tempTunParam_OD_ds)
                 {
-                    functionNameReturnBool = QuoteCalculator.CalculateLargeSheetLayout(tempString, tempTGeoParam_value_5, atempe, tempTunParam_gas_ol, tempTunParam_liq_il, ref De, ref Di, ref Ds, ref Tint, ref Text);
+                    laidOut = QuoteCalculator.CalculateLargeSheetLayout(tempString, tempTGeoParam_value_5, atempe, tempTunParam_gas_ol, tempTunParam_liq_il, ref De, ref Di, ref Ds, ref Tint, ref Text);
                 }
                 else
                 {
-                    functionNameReturnBool = QuoteCalculator.CalculateSheetLayout(tempString, tempTGeoParam_value_5, ref atempe, tempTunParam_gas_ol, tempTunParam_liq_il, ref De, ref Di, ref Ds, ref Tint, ref Text);
+                    laidOut = QuoteCalculator.CalculateSheetLayout(tempString, tempTGeoParam_value_5, ref atempe, tempTunParam_gas_ol, tempTunParam_liq_il, ref De, ref Di, ref Ds, ref Tint, ref Text);
                 }
 
-                if (functionNameReturnBool)
+                if (laidOut)
                 {
                     pDimensiones[1] = Convert.ToString(De);
                     pDimensiones[2] = Convert.ToString(Di);
@@ -1573,7 +1561,7 @@ namespace DLL_uiCoils
                     pDimensiones[4] = Convert.ToString(Tint);
                     pDimensiones[5] = Convert.ToString(Text);
                 }
-                C8DLLCalculoDimEntradaReturn = Conversions.ToShort(functionNameReturnBool ? 0 : -1);
+                C8DLLCalculoDimEntradaReturn = Conversions.ToShort(laidOut ? 0 : -1);
             }
             return C8DLLCalculoDimEntradaReturn;
         }
@@ -1858,8 +1846,7 @@ namespace DLL_uiCoils
         //Verifica para guardar
         private bool PRC_00_00_VerifyEmptyAndSt(ref string pInputStr, string pStrOutput)
         {
-            bool func_res = true;
-            return func_res;
+            return true;
         }
 
         private class CoilRecord
