@@ -79,16 +79,16 @@ namespace App
             }
         }
 
-        public static CoilDimensions CalculateDimensions(DimensionsCalcMode casecalc, string tubeid, string spacing, int tuberows, string finsconfig, double diaconexaofit, string ConfCones)
+        public static CoilDimensions CalculateDimensions(DimensionsCalcMode casecalc, string widthOrFrameA, string spacingOrFrameB, int tuberows, string finsconfig, double diaconexaofit, string ConfCones)
         {
             if (casecalc == DimensionsCalcMode.Direct)
             {
-                return CalculateDirectDimensions(tubeid, spacing, tuberows, finsconfig, diaconexaofit, ConfCones);
+                return CalculateDirectDimensions(widthOrFrameA, spacingOrFrameB, tuberows, finsconfig, diaconexaofit, ConfCones);
             }
-            return CalculateStandardDimensions(tubeid, spacing, tuberows, finsconfig, diaconexaofit, ConfCones);
+            return CalculateStandardDimensions(widthOrFrameA, spacingOrFrameB, tuberows, finsconfig, diaconexaofit, ConfCones);
         }
 
-        public static CoilDimensions CalculateStandardDimensions(string tubesizeheader, string SpacingTubos, int TubeRows, string FinsConfig,
+        public static CoilDimensions CalculateStandardDimensions(string widthText, string SpacingTubos, int TubeRows, string FinsConfig,
                                        double DiaConexaoRet, string ConfCones)
         {
             var tuboRow = LookupTables.DetailRows.SingleOrDefault(row => row.Description == FinsConfig);
@@ -102,7 +102,7 @@ namespace App
                                        System.Globalization.NumberStyles.AllowDecimalPoint,
                                        System.Globalization.CultureInfo.InvariantCulture);
             int tubes = ParseCount(SpacingTubos, tubePitch);
-            double width = double.Parse(tubesizeheader.Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()),
+            double width = double.Parse(widthText.Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()),
                                        System.Globalization.NumberStyles.AllowDecimalPoint,
                                        System.Globalization.CultureInfo.InvariantCulture);
             double tubeSpan = tubes * tubePitch;
@@ -140,7 +140,7 @@ namespace App
             return FinalDimensions;
         }
 
-        public static CoilDimensions CalculateDirectDimensions(string tubesizeheader, string FTA, int TubeRows, string FinsConfig,
+        public static CoilDimensions CalculateDirectDimensions(string frameAText, string frameBText, int TubeRows, string FinsConfig,
                                        double diaconex, string conexretorno)
         {
             var tuboRow = LookupTables.DetailRows.SingleOrDefault(row => row.Description == FinsConfig);
@@ -153,10 +153,10 @@ namespace App
             double rowPitch = double.Parse(tuboRow.Weight.Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()),
                                        System.Globalization.NumberStyles.AllowDecimalPoint,
                                        System.Globalization.CultureInfo.InvariantCulture);
-            double ta = double.Parse(tubesizeheader.Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()),
+            double frameA = double.Parse(frameAText.Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()),
                                      System.Globalization.NumberStyles.AllowDecimalPoint,
                                      System.Globalization.CultureInfo.InvariantCulture);
-            double frameB = double.Parse(FTA.Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()),
+            double frameB = double.Parse(frameBText.Replace(ResourceStrings.GetString23(), ResourceStrings.GetString24()),
                                        System.Globalization.NumberStyles.AllowDecimalPoint,
                                        System.Globalization.CultureInfo.InvariantCulture);
 
@@ -181,10 +181,10 @@ namespace App
             double minSpan = Math.Ceiling(Enumerable.Max(new double[] { rowsHeight, frameHeight, connectionHeight, 130.0 }));
 
             CoilDimensions FinalDimensions = new CoilDimensions();
-            FinalDimensions.Width = ta - headerAllowance - returnAllowance;
+            FinalDimensions.Width = frameA - headerAllowance - returnAllowance;
             FinalDimensions.TubeSpan = tubeSpan;
             FinalDimensions.Tubes = tubes;
-            FinalDimensions.FTA = ta;
+            FinalDimensions.FTA = frameA;
             FinalDimensions.FTB = frameB;
             FinalDimensions.LeftMargin = margin;
             FinalDimensions.RightMargin = margin;
