@@ -1746,7 +1746,7 @@ namespace DLL_uiCoils
             pOutputArray[11] = pInputArray[200];
             switch (pAppModal)
             {
-                case EC6CalcModalities.calcHeating: //Beginning of the Select - Heating
+                case EC6CalcModalities.calcHeating:
                     pOutputArray[3] = pInputArray[21];
                     pOutputArray[4] = pInputArray[31];
                     pOutputArray[5] = pInputArray[22];
@@ -1766,8 +1766,8 @@ namespace DLL_uiCoils
                     pOutputArray[20] = pInputArray[24];
                     pOutputArray[21] = pInputArray[86];
                     pOutputArray[22] = pInputArray[90];
-                    break; //End of the Select - Heating
-                case EC6CalcModalities.calcCooling: //Beginning of the Select - Cooling
+                    break;
+                case EC6CalcModalities.calcCooling:
                     pOutputArray[3] = pInputArray[23];
                     pOutputArray[4] = pInputArray[33];
                     pOutputArray[5] = pInputArray[24];
@@ -1787,8 +1787,8 @@ namespace DLL_uiCoils
                     pOutputArray[20] = pInputArray[26];
                     pOutputArray[21] = pInputArray[88];
                     pOutputArray[22] = pInputArray[92];
-                    break; //End of the Select - Cooling
-                case EC6CalcModalities.calcCondensing: //Beginning of the Select - Condensing
+                    break;
+                case EC6CalcModalities.calcCondensing:
                     pOutputArray[3] = pInputArray[21];
                     pOutputArray[4] = pInputArray[31];
                     pOutputArray[5] = pInputArray[22];
@@ -1808,8 +1808,8 @@ namespace DLL_uiCoils
                     pOutputArray[20] = pInputArray[24];
                     pOutputArray[21] = pInputArray[90];
                     pOutputArray[22] = pInputArray[94];
-                    break; //End of the Select - Condensing
-                case EC6CalcModalities.calcDirectExpansion: //Beginning of the Select - DX
+                    break;
+                case EC6CalcModalities.calcDirectExpansion:
                     pOutputArray[3] = pInputArray[23];
                     pOutputArray[4] = pInputArray[33];
                     pOutputArray[5] = pInputArray[24];
@@ -1829,7 +1829,7 @@ namespace DLL_uiCoils
                     pOutputArray[20] = pInputArray[26];
                     pOutputArray[21] = ResourceStrings.GetString8();
                     pOutputArray[22] = pInputArray[92];
-                    break; //End of the Select - DX
+                    break;
             }
 
             pOutputArray[23] = Conversions.ToString(Math.Round(Convert.ToDecimal(pInputArray[201])));
