@@ -3922,7 +3922,7 @@ namespace App
 
 		/// <summary>
 		/// Turns the raw lines rawLines[1..count] into formatted lines lines[1..count]. Each line is
-		/// split into at most OutputConfig.EndCode words, stored in OutputConfig.LabelGrid, and then
+		/// split into at most OutputConfig.WordsPerLine words, stored in OutputConfig.WordGrid, and then
 		/// rebuilt with converted figures. lines and rawLines need more than count slots. This
 		/// method always returns true.
 		/// </summary>
@@ -3930,25 +3930,25 @@ namespace App
 		{
 			// The grid is recreated on every call, so rows from an earlier call are lost.
 			// checked(count + 1) throws on overflow instead of wrapping round.
-			OutputConfig.LabelGrid = new string[(int)(checked(count + 1)), OutputConfig.EndCode + 1];
+			OutputConfig.WordGrid = new string[(int)(checked(count + 1)), OutputConfig.WordsPerLine + 1];
 			int num = count;
 			int i = 1;
 			while (i <= num)
 			{
 				// A new, empty array is needed for every line, because SplitWords appends
 				// characters to what each slot already holds.
-				string[] array = new string[OutputConfig.EndCode + 1];
+				string[] array = new string[OutputConfig.WordsPerLine + 1];
 				string text = rawLines[i];
-				SplitWords(ref text, ref array, ref OutputConfig.EndCode);
-				int num2 = OutputConfig.EndCode;
+				SplitWords(ref text, ref array, ref OutputConfig.WordsPerLine);
+				int num2 = OutputConfig.WordsPerLine;
 				int j = 1;
 				while (j <= num2)
 				{
 					// Missing words stay null, and null concatenates as an empty string below.
-					OutputConfig.LabelGrid[i, j] = array[j];
+					OutputConfig.WordGrid[i, j] = array[j];
 					j++;
 				}
-				string[,] grid = OutputConfig.LabelGrid;
+				string[,] grid = OutputConfig.WordGrid;
 				// Val returns 0 for text that is not a number, and Str puts a leading space before
 				// numbers that are not negative. Worked examples: word 2 of "2" gives
 				// 859.845227858985 × 2 ≈ 1719.69. Word 12 of "10" gives 3.6 × 10 = 36. Word 13 of

@@ -13,7 +13,7 @@ namespace App
     internal static class RuleEvaluator
     {
         /// <summary>
-        /// Checks the shared PageNames record. language selects the message language table (1 or 2)
+        /// Checks the shared InputLines record. language selects the message language table (1 or 2)
         /// and row selects the record row. Returns true when every check passes, and on failure
         /// leaves the message in LookupTables.DefaultLabel.
         /// </summary>
@@ -26,7 +26,7 @@ namespace App
             {
                 // Slots 28 to 30 are optional. The loop stops at the first empty required slot, so
                 // only one missing field is ever reported.
-                if (slot != 28 & slot != 29 & slot != 30 && string.IsNullOrEmpty(OutputConfig.PageNames[slot]))
+                if (slot != 28 & slot != 29 & slot != 30 && string.IsNullOrEmpty(OutputConfig.InputLines[slot]))
                 {
                     if (language == 1)
                     {
@@ -44,7 +44,7 @@ namespace App
             }
             if (passed)
             {
-                string geometry = OutputConfig.PageNames[2];
+                string geometry = OutputConfig.InputLines[2];
                 double low = 0.0;
                 double high = 0.0;
                 // The type in slot 2 sets the allowed range for slot 7, for example 160 to 2300
@@ -70,7 +70,7 @@ namespace App
                     low = 200.0;
                     high = 11800.0;
                 }
-                if (high > 0.0 && !(Conversions.ToDouble(OutputConfig.PageNames[7]) >= low & Conversions.ToDouble(OutputConfig.PageNames[7]) <= high))
+                if (high > 0.0 && !(Conversions.ToDouble(OutputConfig.InputLines[7]) >= low & Conversions.ToDouble(OutputConfig.InputLines[7]) <= high))
                 {
                     if (language == 1)
                     {
@@ -85,12 +85,12 @@ namespace App
             }
             if (passed)
             {
-                string finMaterial = OutputConfig.PageNames[5];
+                string finMaterial = OutputConfig.InputLines[5];
                 if (finMaterial == Resources.ResourceStrings.GetString62())
                 {
                     // The result is discarded, so this only throws when slot 6 cannot be parsed as
                     // a number.
-                    double.Parse(OutputConfig.PageNames[6]);
+                    double.Parse(OutputConfig.InputLines[6]);
                 }
                 else if (finMaterial != Resources.ResourceStrings.GetString112() && finMaterial != Resources.ResourceStrings.GetString113())
                 {
@@ -98,7 +98,7 @@ namespace App
                     {
                         // This option applies the fixed range 160 to 2300 to slot 7, whatever the
                         // type in slot 2.
-                        if (!(Conversions.ToDouble(OutputConfig.PageNames[7]) >= 160.0 & Conversions.ToDouble(OutputConfig.PageNames[7]) <= 2300.0))
+                        if (!(Conversions.ToDouble(OutputConfig.InputLines[7]) >= 160.0 & Conversions.ToDouble(OutputConfig.InputLines[7]) <= 2300.0))
                         {
                             if (language == 1)
                             {

@@ -7,7 +7,7 @@ namespace App
 {
     /// <summary>
     /// Runs one report session: picks the output level, loads tables, writes and runs the script,
-    /// then reads back titles.
+    /// then reads back the result lines.
     /// </summary>
     internal static class SessionRunner
     {
@@ -35,13 +35,13 @@ namespace App
                 OutputConfig.Level = 2;
             }
 
-            // StartCode and EndCode mirror the result table Offset and Limit, 27 and 13 at level 1
-            // and 42 and 19 at level 2. StepCode later sizes the titles array.
+            // InputLineCount and WordsPerLine mirror the result table Offset and Limit, 27 and 13 at
+            // level 1 and 42 and 19 at level 2. ResultLineCount later sizes the result lines array.
             if (OutputConfig.Level == 1)
             {
-                OutputConfig.StartCode = 27;
-                OutputConfig.EndCode = 13;
-                OutputConfig.StepCode = 13;
+                OutputConfig.InputLineCount = 27;
+                OutputConfig.WordsPerLine = 13;
+                OutputConfig.ResultLineCount = 13;
                 OutputConfig.ReportName = ResourceStrings.GetString11();
                 ResultTables.Offset = 27;
                 ResultTables.Limit = 13;
@@ -49,9 +49,9 @@ namespace App
             else
             {
                 OutputConfig.ReportName = ResourceStrings.GetString12();
-                OutputConfig.StartCode = 42;
-                OutputConfig.EndCode = 19;
-                OutputConfig.StepCode = 50;
+                OutputConfig.InputLineCount = 42;
+                OutputConfig.WordsPerLine = 19;
+                OutputConfig.ResultLineCount = 50;
                 ResultTables.Offset = 42;
                 ResultTables.Limit = 19;
             }
@@ -70,23 +70,23 @@ namespace App
             LookupTables.LoadSpecials();
 
             // A record that fails its checks ends the session with false.
-            if (LookupTables.BuildRecord(ref values, ref OutputConfig.PageNames, ref OutputConfig.StartCode))
+            if (LookupTables.BuildRecord(ref values, ref OutputConfig.InputLines, ref OutputConfig.InputLineCount))
             {
                 reportFile = OutputConfig.ReportPath + OutputConfig.ReportName;
                 firstLine = 1;
-                IniFile.WriteLinesToFile(ref reportFile, ref OutputConfig.PageNames, ref firstLine, ref OutputConfig.StartCode);
+                IniFile.WriteLinesToFile(ref reportFile, ref OutputConfig.InputLines, ref firstLine, ref OutputConfig.InputLineCount);
                 string scriptFile = OutputConfig.ReportPath + OutputConfig.ReportName;
                 ProcessRunner.RunScript(ref scriptFile);
-                // Sized StepCode + 1 so indexes 1 to StepCode can be used.
-                OutputConfig.PageTitles = new string[OutputConfig.StepCode + 1];
-                string titlesFile = OutputConfig.ReportPath + ResourceStrings.GetString14();
-                // If the titles file cannot be read, result stays false.
-                if (IniFile.ReadLinesFromFile(ref titlesFile, ref OutputConfig.PageTitles, ref OutputConfig.StepCode))
+                // Sized ResultLineCount + 1 so indexes 1 to ResultLineCount can be used.
+                OutputConfig.ResultLines = new string[OutputConfig.ResultLineCount + 1];
+                string resultFile = OutputConfig.ReportPath + ResourceStrings.GetString14();
+                // If the result file cannot be read, result stays false.
+                if (IniFile.ReadLinesFromFile(ref resultFile, ref OutputConfig.ResultLines, ref OutputConfig.ResultLineCount))
                 {
                     if (OutputConfig.Level == 1)
                     {
                         recordLines = (string[])records;
-                        if (LookupTables.CopyRecords(ref recordLines, ref OutputConfig.StepCode, ref OutputConfig.PageTitles))
+                        if (LookupTables.CopyRecords(ref recordLines, ref OutputConfig.ResultLineCount, ref OutputConfig.ResultLines))
                         {
                             result = true;
                         }
@@ -98,7 +98,7 @@ namespace App
                     else
                     {
                         recordLines = (string[])records;
-                        if (LookupTables.FormatRecords(ref recordLines, ref OutputConfig.StepCode, ref OutputConfig.PageTitles))
+                        if (LookupTables.FormatRecords(ref recordLines, ref OutputConfig.ResultLineCount, ref OutputConfig.ResultLines))
                         {
                             // Only the level 2 path deletes the INI files after formatting
                             // succeeds.

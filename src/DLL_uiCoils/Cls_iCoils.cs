@@ -66,9 +66,9 @@ namespace DLL_uiCoils
 
             if (OutputConfig.Level == 1)
             {
-                OutputConfig.StartCode = 30;
-                OutputConfig.EndCode = 22;
-                OutputConfig.StepCode = 22;
+                OutputConfig.InputLineCount = 30;
+                OutputConfig.WordsPerLine = 22;
+                OutputConfig.ResultLineCount = 22;
                 OutputConfig.ReportName = ResourceStrings.GetString11();
                 ResultTables.Offset = 30;
                 ResultTables.Limit = 32;
@@ -76,9 +76,9 @@ namespace DLL_uiCoils
             else
             {
                 OutputConfig.ReportName = ResourceStrings.GetString12();
-                OutputConfig.StartCode = 42;
-                OutputConfig.EndCode = 22;
-                OutputConfig.StepCode = 50;
+                OutputConfig.InputLineCount = 42;
+                OutputConfig.WordsPerLine = 22;
+                OutputConfig.ResultLineCount = 50;
                 ResultTables.Offset = 42;
                 ResultTables.Limit = 32;
             }
@@ -96,20 +96,20 @@ namespace DLL_uiCoils
             LookupTables.LoadSpecials();
             LookupTables.DefaultLabel = ResourceStrings.GetString13();
 
-            if (LookupTables.BuildRecord(ref pInputData, ref OutputConfig.PageNames, ref OutputConfig.StartCode))
+            if (LookupTables.BuildRecord(ref pInputData, ref OutputConfig.InputLines, ref OutputConfig.InputLineCount))
             {
                 string tempPathCartuchoFile2 = OutputConfig.ReportPath + OutputConfig.ReportName;
                 short tempDataIndex2 = 1;
-                IniFile.WriteLinesToFile(ref tempPathCartuchoFile2, ref OutputConfig.PageNames, ref tempDataIndex2, ref OutputConfig.StartCode);
+                IniFile.WriteLinesToFile(ref tempPathCartuchoFile2, ref OutputConfig.InputLines, ref tempDataIndex2, ref OutputConfig.InputLineCount);
                 string TempPath = OutputConfig.ReportPath + OutputConfig.ReportName;
                 ProcessRunner.RunScript(ref TempPath);
-                OutputConfig.PageTitles = new string[OutputConfig.StepCode + 1];
+                OutputConfig.ResultLines = new string[OutputConfig.ResultLineCount + 1];
                 string tempPathCartuchoFile3 = OutputConfig.ReportPath + ResourceStrings.GetString14();
-                if (IniFile.ReadLinesFromFile(ref tempPathCartuchoFile3, ref OutputConfig.PageTitles, ref OutputConfig.StepCode))
+                if (IniFile.ReadLinesFromFile(ref tempPathCartuchoFile3, ref OutputConfig.ResultLines, ref OutputConfig.ResultLineCount))
                 {
-                    if (LookupTables.CopyRecords(ref pResult, ref OutputConfig.StepCode, ref OutputConfig.PageTitles))
+                    if (LookupTables.CopyRecords(ref pResult, ref OutputConfig.ResultLineCount, ref OutputConfig.ResultLines))
                     {
-                        if (LookupTables.CalculateRow(OutputConfig.Level, ref OutputConfig.StartCode, ref pInputData, ref OutputConfig.StepCode, ref pResult))
+                        if (LookupTables.CalculateRow(OutputConfig.Level, ref OutputConfig.InputLineCount, ref pInputData, ref OutputConfig.ResultLineCount, ref pResult))
                         {
                             StarJobReturn = true;
                         }
@@ -139,9 +139,9 @@ namespace DLL_uiCoils
                 }
                 else
                 {
-                    OutputConfig.PageTitles = new string[OutputConfig.StepCode + 1];
-                    OutputConfig.PageTitles[1] = LookupTables.DefaultLabel;
-                    if (LookupTables.CopyRecords(ref pResult, ref OutputConfig.StepCode, ref OutputConfig.PageTitles))
+                    OutputConfig.ResultLines = new string[OutputConfig.ResultLineCount + 1];
+                    OutputConfig.ResultLines[1] = LookupTables.DefaultLabel;
+                    if (LookupTables.CopyRecords(ref pResult, ref OutputConfig.ResultLineCount, ref OutputConfig.ResultLines))
                     {
                         StarJobReturn = true;
                     }
@@ -507,7 +507,7 @@ namespace DLL_uiCoils
                             CldArray[200 + cntr] = ResourceStrings.GetString27();
                         }
                     }
-                    if (!LookupTables.CalculateRow(1, ref OutputConfig.StartCode, ref pInputArray, ref OutputConfig.StepCode, ref CldArray))
+                    if (!LookupTables.CalculateRow(1, ref OutputConfig.InputLineCount, ref pInputArray, ref OutputConfig.ResultLineCount, ref CldArray))
                     {
                         CldArray[207] = ResourceStrings.GetString28();
                         CldArray[208] = ResourceStrings.GetString28();
@@ -940,7 +940,7 @@ namespace DLL_uiCoils
                         tempCells[16] = tempDims != null ? tempDims.Pitch.ToString() : ResourceStrings.GetString27();
                         tempCells[17] = tempDims != null ? tempDims.FTA.ToString() : ResourceStrings.GetString27();
                         tempCells[18] = tempDims != null ? tempDims.FTB.ToString() : ResourceStrings.GetString27();
-                        if (!LookupTables.CalculateRow(2, ref OutputConfig.StartCode, ref tempRecord.Cells, ref OutputConfig.StepCode, ref tempCells))
+                        if (!LookupTables.CalculateRow(2, ref OutputConfig.InputLineCount, ref tempRecord.Cells, ref OutputConfig.ResultLineCount, ref tempCells))
                         {
                             tempCells[19] = ResourceStrings.GetString51();
                         }

@@ -92,8 +92,8 @@ namespace DLL_uiCoils.Tests
             string[] input = TableValues.StarJobInput(ResourceStrings.GetString9(), 30);
             input[10] = "";
             string[] result = new string[301];
-            // As on a first call, before any run has left result titles behind.
-            OutputConfig.PageTitles = null;
+            // As on a first call, before any run has left result lines behind.
+            OutputConfig.ResultLines = null;
             Assert.True(Run(input, result));
             Assert.StartsWith(ResourceStrings.GetString98(), result[1]);
             Assert.EndsWith(ResourceStrings.GetString99(), result[1]);
