@@ -3698,7 +3698,7 @@ namespace App
 				record[41] = input[41];
 				record[42] = input[42];
 			}
-			return RuleEvaluator.ApplyLimits(ref ResultTables.Total, ref ResultTables.Counter);
+			return RuleEvaluator.ApplyLimits(ref ResultTables.Page, ref ResultTables.Language);
 		}
 
 		/// <summary>

@@ -9,8 +9,8 @@ namespace App {
         public static short Offset;
         public static short Limit;
         public const short LoopBound = 4;
-        public static short Counter;
-        public static short Total;
+        public static short Language;
+        public static short Page;
         /// <summary>
         /// Fills the label tables from resource strings. It only assigns values and has no other
         /// effect, so calling it again changes nothing. The result pages must not read the tables

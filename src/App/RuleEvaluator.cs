@@ -13,11 +13,11 @@ namespace App
     internal static class RuleEvaluator
     {
         /// <summary>
-        /// Checks the shared InputLines record. language selects the message language table (1 or 2)
-        /// and row selects the record row. Returns true when every check passes, and on failure
-        /// leaves the message in LookupTables.DefaultLabel.
+        /// Checks the shared InputLines record. language selects the message language table (1 or
+        /// 2) and page selects the page of labels. Returns true when every check passes, and on
+        /// failure leaves the message in LookupTables.DefaultLabel.
         /// </summary>
-        public static bool ApplyLimits(ref short row, ref short language)
+        public static bool ApplyLimits(ref short page, ref short language)
         {
             // passed starts true, and any failed check sets it to false.
             bool passed = true;
@@ -30,13 +30,13 @@ namespace App
                 {
                     if (language == 1)
                     {
-                        // The message wraps the field's label, taken from Records[language, row,
+                        // The message wraps the field's label, taken from Records[language, page,
                         // slot], in language-specific text.
-                        LookupTables.DefaultLabel = Resources.ResourceStrings.GetString98() + ResultTables.Records[language, row, slot] + Resources.ResourceStrings.GetString99();
+                        LookupTables.DefaultLabel = Resources.ResourceStrings.GetString98() + ResultTables.Records[language, page, slot] + Resources.ResourceStrings.GetString99();
                     }
                     else if (language == 2)
                     {
-                        LookupTables.DefaultLabel = Resources.ResourceStrings.GetString100() + ResultTables.Records[language, row, slot] + Resources.ResourceStrings.GetString101();
+                        LookupTables.DefaultLabel = Resources.ResourceStrings.GetString100() + ResultTables.Records[language, page, slot] + Resources.ResourceStrings.GetString101();
                     }
                     passed = false;
                     break;
@@ -124,9 +124,9 @@ namespace App
 
         /// <summary>
         /// Same checks as ApplyLimits, but on the array record with count slots. language selects
-        /// the language and row the record row. A failed check leaves its message in message.
+        /// the language and page the page of labels. A failed check leaves its message in message.
         /// </summary>
-        public static bool ValidateRecord(ref string[] record, short count, ref string message, ref short row, ref short language)
+        public static bool ValidateRecord(ref string[] record, short count, ref string message, ref short page, ref short language)
         {
             bool result = true;
             // Tables are refilled first so that the Records labels used in messages are current.
@@ -138,11 +138,11 @@ namespace App
                 {
                     if (language == 1)
                     {
-                        message = Resources.ResourceStrings.GetString98() + ResultTables.Records[language, row, slot] + Resources.ResourceStrings.GetString99();
+                        message = Resources.ResourceStrings.GetString98() + ResultTables.Records[language, page, slot] + Resources.ResourceStrings.GetString99();
                     }
                     else if (language == 2)
                     {
-                        message = Resources.ResourceStrings.GetString100() + ResultTables.Records[language, row, slot] + Resources.ResourceStrings.GetString101();
+                        message = Resources.ResourceStrings.GetString100() + ResultTables.Records[language, page, slot] + Resources.ResourceStrings.GetString101();
                     }
                     result = false;
                     break;

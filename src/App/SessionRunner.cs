@@ -23,7 +23,7 @@ namespace App
             // folder.
             OutputConfig.ReportPath = ResourceStrings.GetString6() + Support.Format(DateAndTime.Now, ResourceStrings.GetString7());
             ResultTables.FillTables();
-            ResultTables.Counter = 1;
+            ResultTables.Language = 1;
             // Level 2 applies only when values[31] equals the marker string; a null value is
             // compared as the default string and gives level 1.
             if (Operators.CompareString(values[31] ?? ResourceStrings.GetString8(), ResourceStrings.GetString848(), false) != 0)

@@ -36,7 +36,7 @@ namespace DLL_uiCoils
             //Inicialization
             OutputConfig.ReportPath = ResourceStrings.GetString6() + Support.Format(DateAndTime.Now, ResourceStrings.GetString7(), FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1);
             ResultTables.FillTables();
-            ResultTables.Counter = 1;
+            ResultTables.Language = 1;
 
             string tempTipCartquemador = Strings.UCase(pInputData[28]);
             if (tempTipCartquemador == null)

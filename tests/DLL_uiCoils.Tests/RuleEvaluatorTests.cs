@@ -19,18 +19,18 @@ namespace DLL_uiCoils.Tests
             record[5] = ResourceStrings.GetString112();
             record[6] = ResourceStrings.GetString85();
             record[7] = " 1,500 ";
-            short row = 1;
+            short page = 1;
             short language = 1;
             string message = null;
-            Assert.True(RuleEvaluator.ValidateRecord(ref record, 30, ref message, ref row, ref language));
+            Assert.True(RuleEvaluator.ValidateRecord(ref record, 30, ref message, ref page, ref language));
             Assert.Null(message);
 
             record[7] = "-5";
-            Assert.False(RuleEvaluator.ValidateRecord(ref record, 30, ref message, ref row, ref language));
+            Assert.False(RuleEvaluator.ValidateRecord(ref record, 30, ref message, ref page, ref language));
             Assert.Equal(ResourceStrings.GetString111(), message);
 
             record[10] = "";
-            Assert.False(RuleEvaluator.ValidateRecord(ref record, 30, ref message, ref row, ref language));
+            Assert.False(RuleEvaluator.ValidateRecord(ref record, 30, ref message, ref page, ref language));
             Assert.StartsWith(ResourceStrings.GetString98(), message);
             Assert.EndsWith(ResourceStrings.GetString99(), message);
         }
