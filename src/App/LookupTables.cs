@@ -44,9 +44,9 @@ namespace App
 		public static short ScaleCount;
 
 		/// <summary>
-		/// No code shown in this class assigns or reads this label.
+		/// The message of the last failed record check, which RuleEvaluator.ApplyLimits sets.
 		/// </summary>
-		public static string DefaultLabel;
+		public static string CheckMessage;
 
 		public static short HeaderCount;
 

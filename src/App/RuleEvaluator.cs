@@ -15,7 +15,7 @@ namespace App
         /// <summary>
         /// Checks the shared InputLines record. language selects the message language table (1 or
         /// 2) and page selects the page of labels. Returns true when every check passes, and on
-        /// failure leaves the message in LookupTables.DefaultLabel.
+        /// failure leaves the message in LookupTables.CheckMessage.
         /// </summary>
         public static bool ApplyLimits(ref short page, ref short language)
         {
@@ -32,11 +32,11 @@ namespace App
                     {
                         // The message wraps the field's label, taken from Records[language, page,
                         // slot], in language-specific text.
-                        LookupTables.DefaultLabel = Resources.ResourceStrings.GetString98() + ResultTables.Records[language, page, slot] + Resources.ResourceStrings.GetString99();
+                        LookupTables.CheckMessage = Resources.ResourceStrings.GetString98() + ResultTables.Records[language, page, slot] + Resources.ResourceStrings.GetString99();
                     }
                     else if (language == 2)
                     {
-                        LookupTables.DefaultLabel = Resources.ResourceStrings.GetString100() + ResultTables.Records[language, page, slot] + Resources.ResourceStrings.GetString101();
+                        LookupTables.CheckMessage = Resources.ResourceStrings.GetString100() + ResultTables.Records[language, page, slot] + Resources.ResourceStrings.GetString101();
                     }
                     passed = false;
                     break;
@@ -74,11 +74,11 @@ namespace App
                 {
                     if (language == 1)
                     {
-                        LookupTables.DefaultLabel = Resources.ResourceStrings.GetString111();
+                        LookupTables.CheckMessage = Resources.ResourceStrings.GetString111();
                     }
                     else if (language == 2)
                     {
-                        LookupTables.DefaultLabel = Resources.ResourceStrings.GetString111();
+                        LookupTables.CheckMessage = Resources.ResourceStrings.GetString111();
                     }
                     passed = false;
                 }
@@ -102,11 +102,11 @@ namespace App
                         {
                             if (language == 1)
                             {
-                                LookupTables.DefaultLabel = Resources.ResourceStrings.GetString111();
+                                LookupTables.CheckMessage = Resources.ResourceStrings.GetString111();
                             }
                             else if (language == 2)
                             {
-                                LookupTables.DefaultLabel = Resources.ResourceStrings.GetString111();
+                                LookupTables.CheckMessage = Resources.ResourceStrings.GetString111();
                             }
                             passed = false;
                         }
@@ -114,7 +114,7 @@ namespace App
                     else
                     {
                         // Any option not listed above fails with the option message.
-                        LookupTables.DefaultLabel = Resources.ResourceStrings.GetString114();
+                        LookupTables.CheckMessage = Resources.ResourceStrings.GetString114();
                         passed = false;
                     }
                 }

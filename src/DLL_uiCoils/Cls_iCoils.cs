@@ -94,7 +94,7 @@ namespace DLL_uiCoils
             LookupTables.LoadZones();
             LookupTables.LoadExtended();
             LookupTables.LoadSpecials();
-            LookupTables.DefaultLabel = ResourceStrings.GetString13();
+            LookupTables.CheckMessage = ResourceStrings.GetString13();
 
             if (LookupTables.BuildRecord(ref pInputData, ref OutputConfig.InputLines, ref OutputConfig.InputLineCount))
             {
@@ -128,7 +128,7 @@ namespace DLL_uiCoils
             }
             else
             {
-                string tempCartLetra = LookupTables.DefaultLabel;
+                string tempCartLetra = LookupTables.CheckMessage;
                 if (tempCartLetra == null)
                 {
                     tempCartLetra = ResourceStrings.GetString8();
@@ -140,7 +140,7 @@ namespace DLL_uiCoils
                 else
                 {
                     OutputConfig.ResultLines = new string[OutputConfig.ResultLineCount + 1];
-                    OutputConfig.ResultLines[1] = LookupTables.DefaultLabel;
+                    OutputConfig.ResultLines[1] = LookupTables.CheckMessage;
                     if (LookupTables.CopyRecords(ref pResult, ref OutputConfig.ResultLineCount, ref OutputConfig.ResultLines))
                     {
                         StarJobReturn = true;
