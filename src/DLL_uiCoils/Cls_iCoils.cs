@@ -128,12 +128,12 @@ namespace DLL_uiCoils
             }
             else
             {
-                string tempCartLetra = LookupTables.CheckMessage;
-                if (tempCartLetra == null)
+                string tempMessage = LookupTables.CheckMessage;
+                if (tempMessage == null)
                 {
-                    tempCartLetra = ResourceStrings.GetString8();
+                    tempMessage = ResourceStrings.GetString8();
                 }
-                if (tempCartLetra == ResourceStrings.GetString13())
+                if (tempMessage == ResourceStrings.GetString13())
                 {
                     StarJobReturn = false;
                 }
