@@ -1245,33 +1245,33 @@ namespace DLL_uiCoils
             short C8DLL_CalculoVolumenInternoReturn = 0;
             bool recorded;
             double volume = 0;
-            string atempe = null;
+            string sectionSpec = null;
             string tempLog;
-            string tempString = pModo;
-            if (tempString == null)
+            string mode = pModo;
+            if (mode == null)
             {
-                tempString = ResourceStrings.GetString8();
+                mode = ResourceStrings.GetString8();
             }
-            string ccDen, ccDense1, ccPint, ccTint;
-            if (tempString == ResourceStrings.GetString9())
+            string rowsText, quantityText, detailCode, deductionText;
+            if (mode == ResourceStrings.GetString9())
             {
-                atempe = pInputArray[8];
-                ccDen = pInputArray[10];
-                ccDense1 = pInputArray[7];
-                ccTint = pInputArray[12];
-                ccPint = pInputArray[2];
-                tempLog = string.Concat(ResourceStrings.GetString57(), atempe, ResourceStrings.GetString55(), pInputArray[10], ResourceStrings.GetString55(), pInputArray[12], ResourceStrings.GetString58());
-                recorded = QuoteCalculator.BuildCalculationRecord(atempe, ccDen, ccDense1, ccTint, ccPint, ref volume, ref tempLog);
+                sectionSpec = pInputArray[8];
+                rowsText = pInputArray[10];
+                quantityText = pInputArray[7];
+                deductionText = pInputArray[12];
+                detailCode = pInputArray[2];
+                tempLog = string.Concat(ResourceStrings.GetString57(), sectionSpec, ResourceStrings.GetString55(), pInputArray[10], ResourceStrings.GetString55(), pInputArray[12], ResourceStrings.GetString58());
+                recorded = QuoteCalculator.BuildCalculationRecord(sectionSpec, rowsText, quantityText, deductionText, detailCode, ref volume, ref tempLog);
             }
             else
             {
-                atempe = pInputArray[8];
-                ccDen = pOutputArray[0];
-                ccDense1 = pInputArray[7];
-                ccTint = pOutputArray[8];
-                ccPint = pInputArray[2];
-                tempLog = string.Concat(ResourceStrings.GetString57(), atempe, ResourceStrings.GetString55(), pInputArray[10], ResourceStrings.GetString55(), pInputArray[12], ResourceStrings.GetString58());
-                recorded = QuoteCalculator.BuildCalculationRecord(atempe, ccDen, ccDense1, ccTint, ccPint, ref volume, ref tempLog);
+                sectionSpec = pInputArray[8];
+                rowsText = pOutputArray[0];
+                quantityText = pInputArray[7];
+                deductionText = pOutputArray[8];
+                detailCode = pInputArray[2];
+                tempLog = string.Concat(ResourceStrings.GetString57(), sectionSpec, ResourceStrings.GetString55(), pInputArray[10], ResourceStrings.GetString55(), pInputArray[12], ResourceStrings.GetString58());
+                recorded = QuoteCalculator.BuildCalculationRecord(sectionSpec, rowsText, quantityText, deductionText, detailCode, ref volume, ref tempLog);
             }
             if (recorded)
             {
@@ -1288,64 +1288,64 @@ namespace DLL_uiCoils
         public short C8DLL_CalculoDimensiones(ref string[] pInputArray, ref string[] pOutputArray, ref string[] pDimensiones, string pModo)
         {
             bool laidOut;
-            string atempe = null;
-            string tempString = null;
-            string tempTunSt = null;
-            string tempString3 = null;
-            string tempTunParam_gas_ol = null;
-            bool tempTunParam_OD_ds;
+            string gasManifold = null;
+            string countText = null;
+            string rowsText = null;
+            string detailCode = null;
+            string liquidManifold = null;
+            bool outerSizeGiven;
 
             double De = 0d;
             double Di = 0d;
             double Ds = 0d;
             double Tint = 0d;
             double Text = 0d;
-            string tempsModo = pModo;
-            if (tempsModo == null)
+            string mode = pModo;
+            if (mode == null)
             {
-                tempsModo = ResourceStrings.GetString8();
+                mode = ResourceStrings.GetString8();
             }
-            if (tempsModo == ResourceStrings.GetString9())
+            if (mode == ResourceStrings.GetString9())
             {
-                string tempString2 = pInputArray[1];
-                if (tempString2 == Conversions.ToString((int)EC6CalcModalities.calcHeating))
+                string modality = pInputArray[1];
+                if (modality == Conversions.ToString((int)EC6CalcModalities.calcHeating))
                 {
-                    tempString = pOutputArray[76];
-                    tempTunSt = pOutputArray[72];
-                    tempString3 = pOutputArray[44];
-                    atempe = pOutputArray[86];
-                    tempTunParam_gas_ol = pOutputArray[90];
+                    countText = pOutputArray[76];
+                    rowsText = pOutputArray[72];
+                    detailCode = pOutputArray[44];
+                    gasManifold = pOutputArray[86];
+                    liquidManifold = pOutputArray[90];
                 }
-                else if (tempString2 == Conversions.ToString((int)EC6CalcModalities.calcCooling))
+                else if (modality == Conversions.ToString((int)EC6CalcModalities.calcCooling))
                 {
-                    tempString = pOutputArray[78];
-                    tempTunSt = pOutputArray[74];
-                    tempString3 = pOutputArray[46];
-                    atempe = pOutputArray[88];
-                    tempTunParam_gas_ol = pOutputArray[92];
+                    countText = pOutputArray[78];
+                    rowsText = pOutputArray[74];
+                    detailCode = pOutputArray[46];
+                    gasManifold = pOutputArray[88];
+                    liquidManifold = pOutputArray[92];
                 }
-                else if (tempString2 == Conversions.ToString((int)EC6CalcModalities.calcCondensing))
+                else if (modality == Conversions.ToString((int)EC6CalcModalities.calcCondensing))
                 {
-                    tempString = pOutputArray[80];
-                    tempTunSt = pOutputArray[76];
-                    tempString3 = pOutputArray[48];
-                    atempe = pOutputArray[90];
-                    tempTunParam_gas_ol = pOutputArray[94];
+                    countText = pOutputArray[80];
+                    rowsText = pOutputArray[76];
+                    detailCode = pOutputArray[48];
+                    gasManifold = pOutputArray[90];
+                    liquidManifold = pOutputArray[94];
                 }
-                else if (tempString2 == Conversions.ToString((int)EC6CalcModalities.calcDirectExpansion))
+                else if (modality == Conversions.ToString((int)EC6CalcModalities.calcDirectExpansion))
                 {
-                    tempString = pOutputArray[82];
-                    tempTunSt = pOutputArray[78];
-                    tempString3 = pOutputArray[50];
-                    atempe = ResourceStrings.GetString25();
-                    tempTunParam_gas_ol = pOutputArray[92];
+                    countText = pOutputArray[82];
+                    rowsText = pOutputArray[78];
+                    detailCode = pOutputArray[50];
+                    gasManifold = ResourceStrings.GetString25();
+                    liquidManifold = pOutputArray[92];
                 }
 
                 if (!string.IsNullOrEmpty(pInputArray[60]))
                 {
                     Tint = Conversions.ToDouble(Convert.ToDecimal(pInputArray[61]));
                     Text = Conversions.ToDouble(Convert.ToDecimal(pInputArray[60]));
-                    tempTunParam_OD_ds = true;
+                    outerSizeGiven = true;
                 }
                 else
                 {
@@ -1356,49 +1356,49 @@ namespace DLL_uiCoils
                     }
                     if (tempPrefix == ResourceStrings.GetString30())
                     {
-                        tempString = Strings.Mid(pInputArray[8], 4);
+                        countText = Strings.Mid(pInputArray[8], 4);
                     }
                     else
                     {
-                        tempString = ResourceStrings.GetString60();
+                        countText = ResourceStrings.GetString60();
                         Di = Conversions.ToDouble(Convert.ToDecimal(pInputArray[8]));
                     }
                     De = Conversions.ToDouble(Convert.ToDecimal(pInputArray[7]));
-                    tempTunParam_OD_ds = false;
+                    outerSizeGiven = false;
                 }
             }
             else
             {
-                tempString = pInputArray[8];
-                tempTunSt = pOutputArray[0];
-                tempString3 = pInputArray[2];
-                string tempString4 = pInputArray[1];
-                if (tempString4 == Conversions.ToString((int)EC6CalcModalities.calcHeating))
+                countText = pInputArray[8];
+                rowsText = pOutputArray[0];
+                detailCode = pInputArray[2];
+                string modality = pInputArray[1];
+                if (modality == Conversions.ToString((int)EC6CalcModalities.calcHeating))
                 {
-                    atempe = pOutputArray[12];
-                    tempTunParam_gas_ol = pOutputArray[13];
+                    gasManifold = pOutputArray[12];
+                    liquidManifold = pOutputArray[13];
                 }
-                else if (tempString4 == Conversions.ToString((int)EC6CalcModalities.calcCooling))
+                else if (modality == Conversions.ToString((int)EC6CalcModalities.calcCooling))
                 {
-                    atempe = pOutputArray[12];
-                    tempTunParam_gas_ol = pOutputArray[13];
+                    gasManifold = pOutputArray[12];
+                    liquidManifold = pOutputArray[13];
                 }
-                else if (tempString4 == Conversions.ToString((int)EC6CalcModalities.calcCondensing))
+                else if (modality == Conversions.ToString((int)EC6CalcModalities.calcCondensing))
                 {
-                    atempe = pOutputArray[12];
-                    tempTunParam_gas_ol = pOutputArray[13];
+                    gasManifold = pOutputArray[12];
+                    liquidManifold = pOutputArray[13];
                 }
-                else if (tempString4 == Conversions.ToString((int)EC6CalcModalities.calcDirectExpansion))
+                else if (modality == Conversions.ToString((int)EC6CalcModalities.calcDirectExpansion))
                 {
-                    atempe = ResourceStrings.GetString25();
-                    tempTunParam_gas_ol = pOutputArray[13];
+                    gasManifold = ResourceStrings.GetString25();
+                    liquidManifold = pOutputArray[13];
                 }
 
                 if (!string.IsNullOrEmpty(pInputArray[60]))
                 {
                     Tint = Conversions.ToDouble(Convert.ToDecimal(pInputArray[61]));
                     Text = Conversions.ToDouble(Convert.ToDecimal(pInputArray[60]));
-                    tempTunParam_OD_ds = true;
+                    outerSizeGiven = true;
                 }
                 else
                 {
@@ -1409,25 +1409,25 @@ namespace DLL_uiCoils
                     }
                     if (tempPrefix == ResourceStrings.GetString30())
                     {
-                        tempString = Strings.Mid(pInputArray[8], 4);
+                        countText = Strings.Mid(pInputArray[8], 4);
                     }
                     else
                     {
-                        tempString = ResourceStrings.GetString60();
+                        countText = ResourceStrings.GetString60();
                         Di = Conversions.ToDouble(Convert.ToDecimal(pInputArray[8]));
                     }
                     De = Conversions.ToDouble(Convert.ToDecimal(pInputArray[7]));
-                    tempTunParam_OD_ds = false;
+                    outerSizeGiven = false;
                 }
             }
 
-            if (tempTunParam_OD_ds)
+            if (outerSizeGiven)
             {
-                laidOut = QuoteCalculator.CalculateLargeSheetLayout(tempString, tempTunSt, tempString3, atempe, tempTunParam_gas_ol, ref De, ref Di, ref Ds, ref Tint, ref Text);
+                laidOut = QuoteCalculator.CalculateLargeSheetLayout(countText, rowsText, detailCode, gasManifold, liquidManifold, ref De, ref Di, ref Ds, ref Tint, ref Text);
             }
             else
             {
-                laidOut = QuoteCalculator.CalculateSheetLayout(tempString, tempTunSt, ref tempString3, atempe, tempTunParam_gas_ol, ref De, ref Di, ref Ds, ref Tint, ref Text);
+                laidOut = QuoteCalculator.CalculateSheetLayout(countText, rowsText, ref detailCode, gasManifold, liquidManifold, ref De, ref Di, ref Ds, ref Tint, ref Text);
             }
 
 
@@ -1454,13 +1454,13 @@ namespace DLL_uiCoils
         {
             short C8DLLCalculoDimEntradaReturn = 0;
             bool laidOut;
-            string atempe;
-            string tempTGeoParam_value_3;
-            string tempString = null;
-            string tempTGeoParam_value_5 = pInputArray[10];
-            string tempTunParam_gas_ol = null;
-            string tempTunParam_liq_il = null;
-            bool tempTunParam_OD_ds;
+            string detailCode;
+            string deductionText;
+            string countText = null;
+            string rowsText = pInputArray[10];
+            string gasManifold = null;
+            string liquidManifold = null;
+            bool outerSizeGiven;
             double De;
             double Di = 0d;
             double Ds = 0d;
@@ -1479,43 +1479,43 @@ namespace DLL_uiCoils
                 }
                 if (tempPrefix == ResourceStrings.GetString30())
                 {
-                    tempString = Strings.Mid(pInputArray[8], 4);
+                    countText = Strings.Mid(pInputArray[8], 4);
                 }
                 else
                 {
-                    tempString = ResourceStrings.GetString60();
+                    countText = ResourceStrings.GetString60();
                     Di = Conversions.ToDouble(Convert.ToDecimal(pInputArray[8]));
                 }
                 De = Conversions.ToDouble(Convert.ToDecimal(pInputArray[7]));
-                tempTGeoParam_value_3 = Conversions.ToString(Convert.ToDecimal(pInputArray[12]));
-                atempe = pInputArray[2];
-                string tempString2 = pInputArray[1];
-                if (tempString2 == Conversions.ToString((int)EC6CalcModalities.calcHeating))
+                deductionText = Conversions.ToString(Convert.ToDecimal(pInputArray[12]));
+                detailCode = pInputArray[2];
+                string modality = pInputArray[1];
+                if (modality == Conversions.ToString((int)EC6CalcModalities.calcHeating))
                 {
-                    tempTunParam_gas_ol = pInputArray[13];
-                    tempTunParam_liq_il = pInputArray[14];
+                    gasManifold = pInputArray[13];
+                    liquidManifold = pInputArray[14];
                 }
-                else if (tempString2 == Conversions.ToString((int)EC6CalcModalities.calcCooling))
+                else if (modality == Conversions.ToString((int)EC6CalcModalities.calcCooling))
                 {
-                    tempTunParam_gas_ol = pInputArray[13];
-                    tempTunParam_liq_il = pInputArray[14];
+                    gasManifold = pInputArray[13];
+                    liquidManifold = pInputArray[14];
                 }
-                else if (tempString2 == Conversions.ToString((int)EC6CalcModalities.calcCondensing))
+                else if (modality == Conversions.ToString((int)EC6CalcModalities.calcCondensing))
                 {
-                    tempTunParam_gas_ol = pInputArray[13];
-                    tempTunParam_liq_il = pInputArray[14];
+                    gasManifold = pInputArray[13];
+                    liquidManifold = pInputArray[14];
                 }
-                else if (tempString2 == Conversions.ToString((int)EC6CalcModalities.calcDirectExpansion))
+                else if (modality == Conversions.ToString((int)EC6CalcModalities.calcDirectExpansion))
                 {
-                    tempTunParam_gas_ol = ResourceStrings.GetString25();
-                    tempTunParam_liq_il = pInputArray[14];
+                    gasManifold = ResourceStrings.GetString25();
+                    liquidManifold = pInputArray[14];
                 }
 
                 if (!string.IsNullOrEmpty(pInputArray2[1]))
                 {
                     Tint = Conversions.ToDouble(Convert.ToDecimal(pInputArray2[1]));
                     Text = Conversions.ToDouble(Convert.ToDecimal(pInputArray2[2]));
-                    tempTunParam_OD_ds = true;
+                    outerSizeGiven = true;
                 }
                 else
                 {
@@ -1526,23 +1526,23 @@ namespace DLL_uiCoils
                     }
                     if (tempPrefix2 == ResourceStrings.GetString30())
                     {
-                        tempString = Strings.Mid(pInputArray[8], 4);
+                        countText = Strings.Mid(pInputArray[8], 4);
                     }
                     else
                     {
-                        tempString = ResourceStrings.GetString60();
+                        countText = ResourceStrings.GetString60();
                         Di = Conversions.ToDouble(Convert.ToDecimal(pInputArray[8]));
                     }
                     De = Conversions.ToDouble(Convert.ToDecimal(pInputArray[7]));
-                    tempTunParam_OD_ds = false;
+                    outerSizeGiven = false;
                 }
-                if (tempTunParam_OD_ds)
+                if (outerSizeGiven)
                 {
-                    laidOut = QuoteCalculator.CalculateLargeSheetLayout(tempString, tempTGeoParam_value_5, atempe, tempTunParam_gas_ol, tempTunParam_liq_il, ref De, ref Di, ref Ds, ref Tint, ref Text);
+                    laidOut = QuoteCalculator.CalculateLargeSheetLayout(countText, rowsText, detailCode, gasManifold, liquidManifold, ref De, ref Di, ref Ds, ref Tint, ref Text);
                 }
                 else
                 {
-                    laidOut = QuoteCalculator.CalculateSheetLayout(tempString, tempTGeoParam_value_5, ref atempe, tempTunParam_gas_ol, tempTunParam_liq_il, ref De, ref Di, ref Ds, ref Tint, ref Text);
+                    laidOut = QuoteCalculator.CalculateSheetLayout(countText, rowsText, ref detailCode, gasManifold, liquidManifold, ref De, ref Di, ref Ds, ref Tint, ref Text);
                 }
 
                 if (laidOut)
