@@ -326,7 +326,7 @@ namespace DLL_uiCoils
             short PRC_20_10_SaveData_ColCListFileReturn = 0;
             short result = 0;
             double Vi = 0;
-            string[] tArray2 = new string[7];
+            string[] dimensions = new string[7];
 
             if (CheckLicense())
             {
@@ -363,10 +363,10 @@ namespace DLL_uiCoils
                     {
                         pcCamodSt = pDimArray[1];
                         pcRamodSt = pDimArray[2];
-                        if (C8DLL_CalculoDimensionesEntrada(ref pInputArray, ref pDimArray, ref tArray2) == 0)
+                        if (C8DLL_CalculoDimensionesEntrada(ref pInputArray, ref pDimArray, ref dimensions) == 0)
                         {
-                            pInputArray[7] = Conversions.ToString(Math.Round(Convert.ToDecimal(tArray2[1])));
-                            pInputArray[8] = Conversions.ToString(Math.Round(Convert.ToDecimal(tArray2[2])));
+                            pInputArray[7] = Conversions.ToString(Math.Round(Convert.ToDecimal(dimensions[1])));
+                            pInputArray[8] = Conversions.ToString(Math.Round(Convert.ToDecimal(dimensions[2])));
                         }
                         else
                         {
@@ -417,10 +417,10 @@ namespace DLL_uiCoils
                             //Guardamos los nuevos diámetros en el array
                             pcCamodSt = pDimArray[1];
                             pcRamodSt = pDimArray[2];
-                            if (C8DLL_CalculoDimensionesEntrada(ref pInputArray, ref pDimArray, ref tArray2) == 0)
+                            if (C8DLL_CalculoDimensionesEntrada(ref pInputArray, ref pDimArray, ref dimensions) == 0)
                             {
-                                pInputArray[7] = Conversions.ToString(Math.Round(Convert.ToDecimal(tArray2[1])));
-                                pInputArray[8] = Conversions.ToString(Math.Round(Convert.ToDecimal(tArray2[2])));
+                                pInputArray[7] = Conversions.ToString(Math.Round(Convert.ToDecimal(dimensions[1])));
+                                pInputArray[8] = Conversions.ToString(Math.Round(Convert.ToDecimal(dimensions[2])));
                             }
                             else
                             {
@@ -450,10 +450,10 @@ namespace DLL_uiCoils
                     {
                         pcCamodSt = pDimArray[1];
                         pcRamodSt = pDimArray[2];
-                        if (C8DLL_CalculoDimensionesEntrada(ref pInputArray, ref pDimArray, ref tArray2) == 0)
+                        if (C8DLL_CalculoDimensionesEntrada(ref pInputArray, ref pDimArray, ref dimensions) == 0)
                         {
-                            pInputArray[7] = Conversions.ToString(Math.Round(Convert.ToDecimal(tArray2[1])));
-                            pInputArray[8] = Conversions.ToString(Math.Round(Convert.ToDecimal(tArray2[2])));
+                            pInputArray[7] = Conversions.ToString(Math.Round(Convert.ToDecimal(dimensions[1])));
+                            pInputArray[8] = Conversions.ToString(Math.Round(Convert.ToDecimal(dimensions[2])));
                         }
                         else
                         {
@@ -491,13 +491,13 @@ namespace DLL_uiCoils
                     {
                         CldArray[200] = ResourceStrings.GetString26();
                     }
-                    status = C8DLL_CalculoDimensiones(ref pInputArray, ref CldArray, ref tArray2, ResourceStrings.GetString9());
+                    status = C8DLL_CalculoDimensiones(ref pInputArray, ref CldArray, ref dimensions, ResourceStrings.GetString9());
                     short cntr;
                     if (status == 0)
                     {
                         for (cntr = 1; cntr <= 6; cntr++)
                         {
-                            CldArray[200 + cntr] = tArray2[cntr];
+                            CldArray[200 + cntr] = dimensions[cntr];
                         }
                     }
                     else
@@ -1145,16 +1145,16 @@ namespace DLL_uiCoils
             this.PRC_10_00_SaveData_InputArray(ref pInputData, ref pcLst1k4Array_F_02, ref pcLstdt1Array);
 
             //Inicializa el dll si no esta inicializado
-            bool InsideFuncDiagInitCorrect;
+            bool initialised;
             if (C8DLL_InitializacionHecha())
             {
-                InsideFuncDiagInitCorrect = true;
+                initialised = true;
             }
             else
             {
-                InsideFuncDiagInitCorrect = C8DLL_Inicializa_iDLL(Application.StartupPath, ref pError);
+                initialised = C8DLL_Inicializa_iDLL(Application.StartupPath, ref pError);
             }
-            if (InsideFuncDiagInitCorrect)
+            if (initialised)
             {
                 if (Operators.ConditionalCompareObjectEqual(PRC_00_10_Activate_License(ref pInputData, ref pError), false, false))
                 {
